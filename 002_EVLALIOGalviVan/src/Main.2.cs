@@ -8,13 +8,10 @@ using System.Drawing;
 using System.IO.Pipes;
 using System.ServiceModel;
 using System.Windows.Forms;
-using EVLALIO.GalviVan.ApiService;
 using EVLALIO.GalviVan.Model;
 using System.Web;
 using ThoughtWorks.QRCode.Codec;
 using System.Management;
-using CSkin;
-using returnmsg;
 
 
 namespace EVLALIO.GalviVan
@@ -26,7 +23,7 @@ namespace EVLALIO.GalviVan
     {
         #region  ********** 窗体核心方法 ********** 
 
-        private ApiService.webservice myWebService = new ApiService.webservice();
+        private apiservice.webserviceSoapClient myWebService = FunctionDll.WebService.GetWebService;
 
         private Model.User userInfo = null;
 
@@ -132,7 +129,7 @@ namespace EVLALIO.GalviVan
             //加载
             panel_enterprise.Controls.Clear();
             int totalcount = 0;
-            System.Data.DataTable dt = myWebService.get_article_list("servicecentre", servicecentre_category, servicecentre_pagesize, servicecentre_pageindex, "", "sort_id asc,add_time desc", out totalcount);
+            System.Data.DataTable dt = myWebService.get_article_list(out totalcount, "servicecentre", servicecentre_category, servicecentre_pagesize, servicecentre_pageindex, "", "sort_id asc,add_time desc");
 
             int layout_y = -80;
             foreach (DataRow row in dt.Rows)
@@ -479,7 +476,7 @@ namespace EVLALIO.GalviVan
             reduction_totalcount = 0;
 
             reduction_pageindex--;
-            this.Dvg_Backup_list.DataSource = myWebService.get_Backups_list(reduction_pagesize, reduction_pageindex, " backuptype=" + reduction_type + " and companytax='" + lbl_TaxNumber.Text.Replace("'", "''") + "' and companyname='" + lbl_CompanyName.Text.Replace("'", "''") + "'", "id desc", out reduction_totalcount);
+            this.Dvg_Backup_list.DataSource = myWebService.get_Backups_list(out reduction_totalcount, reduction_pagesize, reduction_pageindex, " backuptype=" + reduction_type + " and companytax='" + lbl_TaxNumber.Text.Replace("'", "''") + "' and companyname='" + lbl_CompanyName.Text.Replace("'", "''") + "'", "id desc");
             reduction_pageinfo(reduction_totalcount, reduction_pagesize, reduction_pageindex);
         }
 
@@ -492,7 +489,7 @@ namespace EVLALIO.GalviVan
             string lbl_reduction_page = ((Button)sender).Name.Replace("reduction_page_btn", "reduction_page_lbl");
             Label lbl_reduction = ((Label)this.Controls.Find(lbl_reduction_page, true)[0]);
             reduction_pageindex = Utils.StrToInt(lbl_reduction.Text, 1);
-            this.Dvg_Backup_list.DataSource = myWebService.get_Backups_list(reduction_pagesize, reduction_pageindex, " backuptype=" + reduction_type + " and companytax='" + lbl_TaxNumber.Text.Replace("'", "''") + "' and companyname='" + lbl_CompanyName.Text.Replace("'", "''") + "'", "id desc", out reduction_totalcount);
+            this.Dvg_Backup_list.DataSource = myWebService.get_Backups_list(out reduction_totalcount, reduction_pagesize, reduction_pageindex, " backuptype=" + reduction_type + " and companytax='" + lbl_TaxNumber.Text.Replace("'", "''") + "' and companyname='" + lbl_CompanyName.Text.Replace("'", "''") + "'", "id desc");
             reduction_pageinfo(reduction_totalcount, reduction_pagesize, reduction_pageindex);
         }
 
@@ -503,7 +500,7 @@ namespace EVLALIO.GalviVan
         {
             reduction_totalcount = 0;
             reduction_pageindex++;
-            this.Dvg_Backup_list.DataSource = myWebService.get_Backups_list(reduction_pagesize, reduction_pageindex, " backuptype=" + reduction_type + " and companytax='" + lbl_TaxNumber.Text.Replace("'", "''") + "' and companyname='" + lbl_CompanyName.Text.Replace("'", "''") + "'", "id desc", out reduction_totalcount);
+            this.Dvg_Backup_list.DataSource = myWebService.get_Backups_list(out reduction_totalcount, reduction_pagesize, reduction_pageindex, " backuptype=" + reduction_type + " and companytax='" + lbl_TaxNumber.Text.Replace("'", "''") + "' and companyname='" + lbl_CompanyName.Text.Replace("'", "''") + "'", "id desc");
             reduction_pageinfo(reduction_totalcount, reduction_pagesize, reduction_pageindex);
         }
 
@@ -534,7 +531,7 @@ namespace EVLALIO.GalviVan
             news_totalcount = 0;
 
             news_pageindex--;
-            this.dgvnewlist.DataSource = myWebService.get_article_list("News", 0, news_pagesize, news_pageindex, "", "sort_id asc,add_time desc", out news_totalcount);
+            this.dgvnewlist.DataSource = myWebService.get_article_list(out news_totalcount, "News", 0, news_pagesize, news_pageindex, "", "sort_id asc,add_time desc");
             pageinfo(news_totalcount, news_pagesize, news_pageindex);
         }
 
@@ -553,7 +550,7 @@ namespace EVLALIO.GalviVan
             news_totalcount = 0;
 
             news_pageindex++;
-            this.dgvnewlist.DataSource = myWebService.get_article_list("News", 0, news_pagesize, news_pageindex, "", "sort_id asc,add_time desc", out news_totalcount);
+            this.dgvnewlist.DataSource = myWebService.get_article_list(out news_totalcount, "News", 0, news_pagesize, news_pageindex, "", "sort_id asc,add_time desc");
             pageinfo(news_totalcount, news_pagesize, news_pageindex);
         }
 
@@ -570,7 +567,7 @@ namespace EVLALIO.GalviVan
             string lbl_new_page = ((Button)sender).Name.Replace("new_page_btn", "new_page_lbl");
             Label lbl_new = ((Label)this.Controls.Find(lbl_new_page, true)[0]);
             news_pageindex = Utils.StrToInt(lbl_new.Text, 1);
-            this.dgvnewlist.DataSource = myWebService.get_article_list("News", 0, news_pagesize, news_pageindex, "", "sort_id asc,add_time desc", out news_totalcount);
+            this.dgvnewlist.DataSource = myWebService.get_article_list(out news_totalcount, "News", 0, news_pagesize, news_pageindex, "", "sort_id asc,add_time desc");
             pageinfo(news_totalcount, news_pagesize, news_pageindex);
         }
 

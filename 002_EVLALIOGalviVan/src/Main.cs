@@ -10,13 +10,11 @@ using EVLALIO.GalviVan.FunctionDll;
 using EVLALIO.GalviVan.Model;
 using NLog;
 using System.Runtime.InteropServices;
-using returnmsg;
 using NLog.Config;
 using NLog.Targets;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Security;
 using DTcms.Common;
-using CCWin.Win32;
 using EVLALIO.GalviVan.PopupForm;
 using Microsoft.Win32.SafeHandles;
 using System.Management.Instrumentation;
@@ -565,7 +563,7 @@ namespace EVLALIO.GalviVan
             pictureBox5.Visible = false;
             pic_new_goback_home.Visible = false;
 
-            dgvnewlist.DataSource = myWebService.get_article_list("News", 56, news_pagesize, news_pageindex, "", "sort_id asc,add_time desc", out news_totalcount);
+            dgvnewlist.DataSource = myWebService.get_article_list(out news_totalcount, "News", 56, news_pagesize, news_pageindex, "", "sort_id asc,add_time desc");
             pageinfo(news_totalcount, news_pagesize, news_pageindex);
         }
 
@@ -721,7 +719,7 @@ namespace EVLALIO.GalviVan
                 pic_product_center_back.Visible = false;
                 int totalcount = 0;
 
-                DataTable dt = myWebService.get_article_list("product_center", 0, 16, 1, "", "sort_id asc,add_time desc", out totalcount);
+                DataTable dt = myWebService.get_article_list(out totalcount, "product_center", 0, 16, 1, "", "sort_id asc,add_time desc");
 
                 int i = 0;
                 int j = 0;
@@ -774,7 +772,7 @@ namespace EVLALIO.GalviVan
                 pictureBox5.Visible = false;
                 pic_new_goback_home.Visible = false;
 
-                dgvnewlist.DataSource = myWebService.get_article_list("News", 0, news_pagesize, news_pageindex, "", "sort_id asc,add_time desc", out news_totalcount);
+                dgvnewlist.DataSource = myWebService.get_article_list(out news_totalcount, "News", 0, news_pagesize, news_pageindex, "", "sort_id asc,add_time desc");
                 pageinfo(news_totalcount, news_pagesize, news_pageindex);
             }
             else if (MainTabControl.SelectedTab == online_payment) //在线缴费
@@ -807,7 +805,7 @@ namespace EVLALIO.GalviVan
                 pic_enterprise_finance_back.Visible = false;
                 int totalcount = 0;
 
-                DataTable dt = myWebService.get_article_list("enterprise_finance", 0, 16, 1, "", "sort_id asc,add_time desc", out totalcount);
+                DataTable dt = myWebService.get_article_list(out totalcount, "enterprise_finance", 0, 16, 1, "", "sort_id asc,add_time desc");
 
                 int i = 0;
                 int j = 0;
@@ -857,7 +855,7 @@ namespace EVLALIO.GalviVan
                 Dvg_Backup_list.RowHeadersVisible = false;
                 reduction_totalcount = 0;
                 reduction_pageindex = 1;
-                Dvg_Backup_list.DataSource = myWebService.get_Backups_list(reduction_pagesize, reduction_pageindex, " backuptype=1 and  companytax='" + lbl_TaxNumber.Text.Replace("'", "''") + "' and companyname='" + lbl_CompanyName.Text.Replace("'", "''") + "'", "id desc", out reduction_totalcount);
+                Dvg_Backup_list.DataSource = myWebService.get_Backups_list(out reduction_totalcount, reduction_pagesize, reduction_pageindex, " backuptype=1 and  companytax='" + lbl_TaxNumber.Text.Replace("'", "''") + "' and companyname='" + lbl_CompanyName.Text.Replace("'", "''") + "'", "id desc");
                 reduction_pageinfo(reduction_totalcount, reduction_pagesize, reduction_pageindex);
             }
             else if (MainTabControl.SelectedTab == CompanyCenter)
@@ -879,7 +877,7 @@ namespace EVLALIO.GalviVan
             this.dgv_notify_list.Visible = true;
             this.dgv_notify_list.Controls.Clear();
             int totalcount = 0;
-            DataTable dt = myWebService.ReadArticleList("message_notify", 0, 10, 1, "", userInfo.Nsrmc, "isread asc,sort_id asc,add_time desc", out totalcount);
+            DataTable dt = myWebService.ReadArticleList(out totalcount, "message_notify", 0, 10, 1, "", userInfo.Nsrmc, "isread asc,sort_id asc,add_time desc");
             int top = -23;
             foreach (DataRow dr in dt.Rows)
             {

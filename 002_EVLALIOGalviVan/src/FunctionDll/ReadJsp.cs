@@ -10,7 +10,6 @@ using DTcms.Common;
 using EVLALIO.GalviVan.Model;
 using EVLALIO.GalviVan.FunctionDll;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
 using System.Threading;
 using System.Drawing.Printing;
 

@@ -4,7 +4,6 @@ using System.IO;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using EVLALIO.showwindow;
 
 namespace EVLALIO.GalviVan.Reg
 {

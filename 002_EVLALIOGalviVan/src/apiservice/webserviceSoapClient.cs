@@ -106,6 +106,11 @@ namespace EVLALIO.GalviVan.apiservice
 			return base.Channel.updatecrmusers(TaxNo, sssj, Version, deviceType);
 		}
 
+		public System.Threading.Tasks.Task<bool> updatecrmusersAsync(string TaxNo, string sssj, string Version, int deviceType)
+		{
+			return System.Threading.Tasks.Task.Run(() => updatecrmusers(TaxNo, sssj, Version, deviceType));
+		}
+
 		public DataTable GetUserInfo_old(string sqlwhere)
 		{
 			return base.Channel.GetUserInfo_old(sqlwhere);
