@@ -182,6 +182,7 @@ namespace EVLALIO.GalviVan
                 userInfo.ThreadIsRunning = true;
 
                 ReadSkp readSkp = new ReadSkp();
+                readSkp.Skpkl = skpkl;
                 string skpInfo = readSkp.GetSkpInfo();
                 skpInfo = JsonHelper.GetString(skpInfo, "business");
                 skpInfo = JsonHelper.GetString(skpInfo, "body");
