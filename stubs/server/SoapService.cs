@@ -12,7 +12,7 @@ using static StandIn.StubServer;
 
 namespace StandIn
 {
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple, Namespace = "http://tempuri.org/")]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple, UseSynchronizationContext = false, Namespace = "http://tempuri.org/")]
     public class SoapService : webserviceSoap
     {
         private readonly StubServer server;

@@ -28,6 +28,7 @@ namespace StandIn
     {
         private ServiceHost host;
         private Portal portal;
+        private string dataFile;
         private readonly Dictionary<string, string> smsCodes = new Dictionary<string, string>();
 
         /// <summary>全部数据；读写时请 lock (Data)。</summary>
@@ -67,11 +68,8 @@ namespace StandIn
 
         public void Start(int soapPort, int portalPort, string dataFile)
         {
-            DataSet ds = new DataSet();
-            ds.ReadXml(dataFile, XmlReadMode.ReadSchema);
-            Data = ds;
-            Directory.CreateDirectory(UploadDir);
-            WriteSeedUploads();
+            this.dataFile = dataFile;
+            Reset();
 
             BasicHttpBinding binding = new BasicHttpBinding();
             binding.MaxReceivedMessageSize = int.MaxValue;
@@ -85,6 +83,16 @@ namespace StandIn
 
             portal = new Portal(this);
             portal.Start(portalPort);
+        }
+
+        /// <summary>重新读入数据文件，丢弃运行中写入的数据（供测试之间使用）。</summary>
+        public void Reset()
+        {
+            DataSet ds = new DataSet();
+            ds.ReadXml(dataFile, XmlReadMode.ReadSchema);
+            Data = ds;
+            Directory.CreateDirectory(UploadDir);
+            WriteSeedUploads();
         }
 
         public void Stop()
