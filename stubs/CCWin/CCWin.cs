@@ -32,6 +32,11 @@ namespace CCWin.SkinControl
 
     public class SkinButton : Button
     {
+        public SkinButton()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
         public ControlState ControlState { get; set; }
         public Image DownBack { get; set; }
         public DrawStyle DrawType { get; set; }
@@ -41,6 +46,11 @@ namespace CCWin.SkinControl
 
     public class SkinProgressBar : ProgressBar
     {
+        public SkinProgressBar()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
         public Image Back { get; set; }
         public Image BarBack { get; set; }
         public bool BarGlass { get; set; }
