@@ -31,20 +31,29 @@ namespace Tests
             Environment.SetEnvironmentVariable("TAX_DEVICE_FILE", DeviceFile);
             Environment.SetEnvironmentVariable("INSTALLER_LOG", Path.Combine(Dir, "installer.log"));
             Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Dir, "registry"));
-            Environment.SetEnvironmentVariable("MONO_IOMAP", "all");
-            // The forms run on the test thread without Application.Run: with a WinForms context on
-            // it, Mono's web requests begun there wait for that thread and the service calls hang.
-            WindowsFormsSynchronizationContext.AutoInstall = false;
+            Directory.CreateDirectory(Path.Combine(Dir, "yunduan"));
             Server = new StandIn.StubServer();
             Server.UploadDir = Path.Combine(Dir, "upload");
-            if (Environment.GetEnvironmentVariable("EXT") == null) Server.Start(8731, 8732, Path.Combine(Dir, "data.xml"));
+            Server.Start(8731, 8732, Path.Combine(Dir, "data.xml"));
         }
 
         [OneTimeTearDown]
         public void StopStandIns()
         {
-            if (Environment.GetEnvironmentVariable("EXT") == null) Server.Stop();
+            Server.Stop();
             Application.Exit();
+        }
+
+        public static void Registry(string key, string name, string value)
+        {
+            using (Microsoft.Win32.RegistryKey k = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(key))
+                k.SetValue(name, value);
+        }
+
+        public static string InstallerLog()
+        {
+            string log = Path.Combine(Dir, "installer.log");
+            return File.Exists(log) ? File.ReadAllText(log) : "";
         }
 
         public static void Device(string content)
@@ -64,22 +73,42 @@ namespace Tests
         [SetUp]
         public void OpenMain()
         {
-            if (Environment.GetEnvironmentVariable("EXT") == null) Harness.Server.Reset();
+            Harness.Server.Reset();
+            File.Delete(Path.Combine(Harness.Dir, "installer.log"));
             Harness.Device(null);
+            // a fresh WinForms context for each window, as the program has under Application.Run
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             main = new EVLALIO.GalviVan.Main();
             main.Show();
             Ui.Pump(100);
         }
 
         [TearDown]
-        public void CloseMain()
+        public void TearDown()
         {
+            CloseMain();
+            Ui.Answering.ForEach(t => t.Dispose());
+            Ui.Answering.Clear();
             Harness.Device(null);
-            // Let the device loop finish its round: closing aborts it, and an abort in the middle of
-            // a service call would leave the shared client broken for the next tests.
+            Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree("SOFTWARE", false);
+        }
+
+        /// <summary>Closes the main window as the user does, once the device loop has finished its round.</summary>
+        protected void CloseMain()
+        {
+            if (main.IsDisposed)
+                return;
+            // Closing aborts the device loop; an abort in the middle of a service call would leave the
+            // shared client broken for the next tests.
             Ui.Set(main, "IsContainSKPRunning", false);
             Thread loop = Ui.Get<Thread>(main, "readDiskThread");
-            Ui.WaitFor(() => !loop.IsAlive, "device loop stopped");
+            Ui.WaitFor(() =>
+            {
+                // dialogs the test left open (e.g. a password asked again) would hold the loop
+                foreach (Form f in Ui.OpenForms().Where(f => f != main && f.Visible && !(f is EVLALIO.GalviVan.databack)))
+                    f.BeginInvoke(new Action(f.Close));
+                return !loop.IsAlive;
+            }, "device loop stopped");
             Ui.Answer<EVLALIO.GalviVan.databack>(f => { });
             main.Close();
             main.Dispose();
@@ -94,12 +123,15 @@ namespace Tests
         protected void PlugSkp(string extra = "")
         {
             Harness.Device(Harness.SkpDevice + extra);
-            Ui.WaitFor(() => C("lbl_user_account").Text == "帐号：bw000001" && C("lbl_CompanyName").Text == "自贡示例科技有限公司", "company of the 税控盘 shown");
+            Ui.WaitFor(() => C("lbl_user_account").Text == "帐号：bw000001" && C("lbl_CompanyName").Text == "自贡示例科技有限公司"
+                && F<EVLALIO.GalviVan.Model.User>("userInfo").ServiceExpire != default(DateTime), "company of the 税控盘 and its contracts read");
         }
     }
 
     public static class Ui
     {
+        /// <summary>Watchers still waiting for their dialog; a test's leftovers are stopped after it.</summary>
+        public static List<System.Windows.Forms.Timer> Answering = new List<System.Windows.Forms.Timer>();
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public;
 
         public static T Get<T>(object o, string field)
@@ -170,13 +202,14 @@ namespace Tests
         /// Answers the next form of type T that opens (on any thread, modal or not): act runs on the
         /// form's thread. Returns a list that holds the form once it was seen.
         /// </summary>
-        public static List<T> Answer<T>(Action<T> act) where T : Form
+        public static List<T> Answer<T>(Action<T> act, Func<T, bool> match = null) where T : Form
         {
             List<T> seen = new List<T>();
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            Answering.Add(timer);
             timer.Tick += (s, e) =>
             {
-                T form = OpenForms().OfType<T>().FirstOrDefault(f => f.Visible);
+                T form = OpenForms().OfType<T>().FirstOrDefault(f => f.Visible && (match == null || match(f)));
                 if (form == null)
                     return;
                 timer.Stop();
@@ -188,6 +221,14 @@ namespace Tests
             };
             timer.Start();
             return seen;
+        }
+
+        /// <summary>Closes the next message box of Windows Forms itself (MessageBox.Show) and keeps its text.</summary>
+        public static List<string> AnswerMessageBox()
+        {
+            List<string> texts = new List<string>();
+            Answer<Form>(f => { texts.Add(Get<string>(f, "msgbox_text")); f.Close(); }, f => f.GetType().Name == "MessageBoxForm");
+            return texts;
         }
 
         /// <summary>Presses the named button of a dialog.</summary>
