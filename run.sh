@@ -10,7 +10,7 @@ packages="${NUGET_PACKAGES:-$HOME/.nuget/packages}"
 case "$1" in
   test)
     cd tests/bin/Debug
-    xvfb-run -a -s "-screen 0 1280x800x24" mono "$packages/nunit.consolerunner/3.16.3/tools/nunit3-console.exe" Tests.dll --noresult --labels=Before
+    xvfb-run -a -s "-screen 0 1600x1000x24" mono "$packages/nunit.consolerunner/3.16.3/tools/nunit3-console.exe" Tests.dll --noresult --labels=Before
     ;;
   start)
     mono stubs/server/bin/Debug/Server.exe &
@@ -22,7 +22,7 @@ case "$1" in
     if [ -n "$DISPLAY" ]; then
       mono 002_EVLALIOGalviVan/bin/Debug/EVLALIOGalviVan.exe
     else
-      xvfb-run -a -s "-screen 0 1280x800x24" mono 002_EVLALIOGalviVan/bin/Debug/EVLALIOGalviVan.exe
+      xvfb-run -a -s "-screen 0 1600x1000x24" mono 002_EVLALIOGalviVan/bin/Debug/EVLALIOGalviVan.exe
     fi
     ;;
   *)
