@@ -20,13 +20,13 @@ namespace Tests
         [Test]
         public void CloudInvoicingWithATypedTaxNumberDownloadsAndRunsTheTool()
         {
+            File.Delete(Path.Combine(Harness.Dir, "ZhiYunE.exe"));
             TypeTaxNumber("91510300MA0000001X");
-            var download = Ui.Answer<DownloadForm>(f => { });
             Click("imgbtn_baiWangYun");
-            Assert.AreEqual(1, download.Count);
             Assert.AreEqual("自贡示例科技有限公司", C("lbl_CompanyName").Text);
             Assert.AreEqual("bw000001", C("lbl_user_account").Text);
             Ui.WaitFor(() => Harness.InstallerLog().Contains("ZhiYunE.exe ran"), "downloaded tool started");
+            Assert.IsTrue(File.Exists(Path.Combine(Harness.Dir, "ZhiYunE.exe")), "installer downloaded beside the program");
         }
 
         [Test]
