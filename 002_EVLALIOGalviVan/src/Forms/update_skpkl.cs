@@ -11,19 +11,41 @@ namespace EVLALIO.GalviVan
     /// </summary>
     public class update_skpkl : CCSkinMain
     {
-        private Label lbl_title;
         private TextBox txt_pwd;
-        private Label lbl_msg;
         private ProgressBar pb_progress;
-        private Button btn_ok;
-        private Button btn_cancel;
 
-        public update_skpkl()
+        public update_skpkl() : this("税控盘口令", "如未修改过，默认税控盘口令为：" + ApplicationConfig.Skpkl)
         {
-            InitializeComponent();
         }
 
-        /// <summary>输入的税控盘口令</summary>
+        protected update_skpkl(string pwdName, string hint)
+        {
+            this.SuspendLayout();
+            Label lbl_title = new Label { Name = "lbl_title", Location = new Point(20, 20), AutoSize = true, Text = "请输入" + pwdName + "：" };
+            txt_pwd = new TextBox { Name = "txt_pwd", Location = new Point(20, 45), Size = new Size(280, 21), PasswordChar = '*' };
+            Label lbl_msg = new Label { Name = "lbl_msg", Location = new Point(20, 72), Size = new Size(280, 18), ForeColor = Color.Gray, Text = hint };
+            pb_progress = new ProgressBar { Name = "pb_progress", Location = new Point(20, 95), Size = new Size(280, 14) };
+            Button btn_ok = new Button { Name = "btn_ok", Text = "确定", Location = new Point(130, 122), Size = new Size(80, 28), DialogResult = DialogResult.OK };
+            Button btn_cancel = new Button { Name = "btn_cancel", Text = "取消", Location = new Point(220, 122), Size = new Size(80, 28), DialogResult = DialogResult.Cancel };
+            this.Controls.AddRange(new Control[] { lbl_title, txt_pwd, lbl_msg, pb_progress, btn_ok, btn_cancel });
+            this.AcceptButton = btn_ok;
+            this.CancelButton = btn_cancel;
+            this.AutoScaleDimensions = new SizeF(6F, 12F);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.BackColor = Color.White;
+            this.ClientSize = new Size(320, 165);
+            this.EffectCaption = TitleType.EffectTitle;
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = GetType().Name;
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.Text = pwdName;
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        /// <summary>输入的口令</summary>
         public string TextBoxValue
         {
             get { return txt_pwd.Text; }
@@ -35,68 +57,12 @@ namespace EVLALIO.GalviVan
         /// </summary>
         public void Increase(int nValue)
         {
-            if (this.IsDisposed)
-            {
-                return;
-            }
             if (this.InvokeRequired)
             {
                 this.BeginInvoke(new Action<int>(Increase), nValue);
                 return;
             }
-            pb_progress.Value = Math.Max(pb_progress.Minimum, Math.Min(pb_progress.Maximum, pb_progress.Value + nValue));
-        }
-
-        private void InitializeComponent()
-        {
-            this.SuspendLayout();
-            lbl_title = new Label { Name = "lbl_title", Location = new Point(20, 20), AutoSize = true, Text = "请输入税控盘口令：" };
-            txt_pwd = new TextBox { Name = "txt_pwd", Location = new Point(20, 45), Size = new Size(280, 21), PasswordChar = '*', MaxLength = 32 };
-            lbl_msg = new Label { Name = "lbl_msg", Location = new Point(20, 72), Size = new Size(280, 18), ForeColor = Color.Gray, Text = "如未修改过，默认税控盘口令为：" + ApplicationConfig.Skpkl };
-            pb_progress = new ProgressBar { Name = "pb_progress", Location = new Point(20, 95), Size = new Size(280, 14), Minimum = 0, Maximum = 100 };
-            btn_ok = new Button { Name = "btn_ok", Text = "确定", Location = new Point(130, 122), Size = new Size(80, 28), UseVisualStyleBackColor = true };
-            btn_ok.Click += new EventHandler(btn_ok_Click);
-            btn_cancel = new Button { Name = "btn_cancel", Text = "取消", Location = new Point(220, 122), Size = new Size(80, 28), UseVisualStyleBackColor = true };
-            btn_cancel.Click += new EventHandler(btn_cancel_Click);
-            this.Controls.AddRange(new Control[] { lbl_title, txt_pwd, lbl_msg, pb_progress, btn_ok, btn_cancel });
-            this.AcceptButton = btn_ok;
-            this.CancelButton = btn_cancel;
-            this.AutoScaleDimensions = new SizeF(6F, 12F);
-            this.AutoScaleMode = AutoScaleMode.Font;
-            this.BackColor = Color.White;
-            this.BackShade = false;
-            this.CanResize = false;
-            this.ClientSize = new Size(320, 165);
-            this.EffectCaption = TitleType.EffectTitle;
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.Name = "update_skpkl";
-            this.ShowDrawIcon = false;
-            this.StartPosition = FormStartPosition.CenterScreen;
-            this.Text = "税控盘口令";
-            this.TitleColor = Color.White;
-            this.ResumeLayout(false);
-            this.PerformLayout();
-        }
-
-        private void btn_ok_Click(object sender, EventArgs e)
-        {
-            if (string.IsNullOrEmpty(txt_pwd.Text))
-            {
-                lbl_msg.ForeColor = Color.Red;
-                lbl_msg.Text = "请输入税控盘口令！";
-                txt_pwd.Focus();
-                return;
-            }
-            this.DialogResult = DialogResult.OK;
-            this.Close();
-        }
-
-        private void btn_cancel_Click(object sender, EventArgs e)
-        {
-            this.DialogResult = DialogResult.Cancel;
-            this.Close();
+            pb_progress.Value = Math.Min(pb_progress.Maximum, pb_progress.Value + nValue);
         }
     }
 }
