@@ -30,7 +30,6 @@ namespace CefSharp
 
     public interface IBrowser
     {
-        bool IsClosed { get; }
         void CloseBrowser(bool forceClose);
     }
 
