@@ -11,7 +11,7 @@ namespace EVLALIO.GalviVan
 {
     public partial class datareduction : CCSkinMain
     {
-        apiservice.webserviceSoapClient myWebService = new apiservice.webserviceSoapClient();
+        apiservice.webserviceSoapClient myWebService = FunctionDll.WebService.GetWebService;
         string mianurl = "http://www.backup-server.example";
         public datareduction()
         {
