@@ -221,7 +221,10 @@ namespace EVLALIO.GalviVan
                             {
                                 userInfo.DiskType = 2;
                                 userInfo.Nsrsbh = taxCode;
-                                lbl_TaxNumber.Text = taxCode;
+                                this.BeginInvoke(new Action(() =>
+                                {
+                                    lbl_TaxNumber.Text = taxCode;
+                                }));
                                 GetCrmSystemCompanyInfoByTaxNo(806);
                             }
                         }

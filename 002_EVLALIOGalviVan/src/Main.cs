@@ -252,12 +252,18 @@ namespace EVLALIO.GalviVan
             var f = data.Tables[0];
             if (userInfo.DiskType == 2)
             {
-                lbl_CompanyName.Text = f.Rows[0]["khName"].ToString();
+                this.BeginInvoke(new Action(() =>
+                {
+                    lbl_CompanyName.Text = f.Rows[0]["khName"].ToString();
+                }));
                 userInfo.Nsrmc = f.Rows[0]["khName"].ToString();
             }
             userInfo.BwyUserAccount = f.Rows[0]["ACustomer_2129"].ToString();
-            lbl_user_account.Text = "帐号：" + userInfo.BwyUserAccount;
-            lbl_user_account.Tag = userInfo.BwyUserAccount;
+            this.BeginInvoke(new Action(() =>
+            {
+                lbl_user_account.Text = "帐号：" + userInfo.BwyUserAccount;
+                lbl_user_account.Tag = userInfo.BwyUserAccount;
+            }));
             userInfo.dtCompanyInfo = f;
             userInfo.UserId = Utils.ObjToInt(f.Rows[0]["id"], 0);
 
