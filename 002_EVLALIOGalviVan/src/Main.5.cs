@@ -68,8 +68,6 @@ namespace EVLALIO.GalviVan
         public Main()
         {
             InitializeComponent();
-            // 读盘线程直接写标签
-            Control.CheckForIllegalCrossThreadCalls = false;
 
             userInfo = new Model.User();
             userInfo.Nsrsbh = "";
