@@ -70,10 +70,16 @@ namespace Tests
             Ui.WaitFor(() => C("lbl_user_account").Text == "帐号：bw000001", "company read with the typed device password");
             Assert.AreEqual(1, skpkl.Count, "device password asked once");
 
-            var keypwd = Ui.Answer<update_keypwd>(f => { Ui.Find<TextBox>(f, "txt_pwd").Text = "87654321"; Ui.Press(f, "btn_ok"); });
+            var cancelled = Ui.Answer<update_keypwd>(f => Ui.Press(f, "btn_cancel"));
             try
             {
                 Click("btn_memberCenter");
+                Click("btn_QueryInvoice");
+                Ui.WaitFor(() => cancelled.Count == 1 && C("btn_QueryInvoice").Visible, "query ended by cancelling the certificate password");
+                Ui.Pump(500);
+                Assert.IsFalse(Ui.OpenForms().OfType<update_keypwd>().Any(f => f.Visible), "not asked again after cancelling");
+
+                var keypwd = Ui.Answer<update_keypwd>(f => { Ui.Find<TextBox>(f, "txt_pwd").Text = "87654321"; Ui.Press(f, "btn_ok"); });
                 Click("btn_QueryInvoice");
                 Ui.WaitFor(() => C("panel_invoice").Controls.Count == 2, "stock read with the typed certificate password");
                 Assert.AreEqual(1, keypwd.Count, "certificate password asked");

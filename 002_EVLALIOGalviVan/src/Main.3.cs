@@ -63,7 +63,7 @@ namespace EVLALIO.GalviVan
 
                     // The monitoring query for a type runs only when its stock query returned
                     // 00000000. Any other code either skips the type or, further down, triggers a
-                    // password update and a restart.
+                    // password update and, unless it is cancelled, a restart.
                     if (returncodegp == "00000000")
                     {
                         //监控数据查询
@@ -145,11 +145,15 @@ namespace EVLALIO.GalviVan
                                 flag = false;
                                 MessageBox.Show(msg);
                                 // A message containing 次重试机会 leads to a password update and then a
-                                // full restart of the scan through recursion. The outer loop keeps
-                                // going after the recursive call returns, because there is no
-                                // return here, unlike the branch near the end of the loop.
-                                update_pwd();
-                                GetSKPJkGpInfo(obj);
+                                // full restart of the scan through recursion, which ends this scan,
+                                // as the branch near the end of the loop does. Cancelling the
+                                // password dialog ends the scan without a restart.
+                                if (update_pwd())
+                                {
+                                    GetSKPJkGpInfo(obj);
+                                    return;
+                                }
+                                break;
                             }
                             else
                             {
@@ -185,9 +189,12 @@ namespace EVLALIO.GalviVan
                     else if (returncodegp != "00000016" && returncodegp != "00000002")
                     {
                         flag = false;
-                        update_pwd();
-                        GetSKPJkGpInfo(obj);
-                        return;
+                        if (update_pwd())
+                        {
+                            GetSKPJkGpInfo(obj);
+                            return;
+                        }
+                        break;
                     }
                 }
 
@@ -473,8 +480,8 @@ namespace EVLALIO.GalviVan
             catch (Exception)
             {
             }
-            // The query button is shown again on every exit path, including after an exception,
-            // but a recursive retry shows it once for each nested call.
+            // The query button is shown again on every exit path, including after an exception;
+            // after a recursive retry the innermost call shows it.
             this.BeginInvoke(new Action(() =>
             {
                 btn_QueryInvoice.Visible = true;

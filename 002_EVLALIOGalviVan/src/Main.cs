@@ -158,7 +158,7 @@ namespace EVLALIO.GalviVan
             }
         }
 
-        private void update_pwd()
+        private bool update_pwd()
         {
             update_keypwd updatefm = new update_keypwd();
 
@@ -167,7 +167,9 @@ namespace EVLALIO.GalviVan
             {
                 ApplicationConfig.Keypwd = updatefm.TextBoxValue;
                 updatefm.Close();
+                return true;
             }
+            return false;
         }
         #endregion
         private void GetSKPBaseInfo()
