@@ -89,7 +89,8 @@ namespace EVLALIO.GalviVan
                             int dqq = int.Parse(DateTime.Now.ToString("yyyyMM"));
                             // This assumes the device returned at least six leading digits in
                             // kpjzsj. A shorter or non-numeric value throws, and the catch below
-                            // then drops the whole refresh, including types already read.
+                            // then shows the error and drops the whole refresh, including types
+                            // already read.
                             int yxq = int.Parse(kpjzsj.Substring(0, 6));
                             string ysyfx = "未知";
                             Color tscolor = Color.Black;
@@ -136,8 +137,7 @@ namespace EVLALIO.GalviVan
                                     flag = false;
                                     isshownot = false;
                                     MsgBox msgstr = new MsgBox() { msgStr = ("您尚未安装驱动程序，请使用一键求助联系服务单位或电话。\r\n客服电话：000-00000000"), ljxfBtnVisibleState = false };
-                                    msgstr.Owner = this;
-                                    msgstr.ShowDialog();
+                                    this.Invoke(new Action(() => msgstr.ShowDialog(this)));
                                 }
                             }
                             else if (msg.IndexOf("次重试机会") > -1)
@@ -162,8 +162,7 @@ namespace EVLALIO.GalviVan
                                     flag = false;
                                     isshownot = false;
                                     MsgBox msgstr = new MsgBox() { msgStr = ("软件异常，请反馈服务单位。\r\n客服电话：000-00000000"), ljxfBtnVisibleState = false };
-                                    msgstr.Owner = this;
-                                    msgstr.ShowDialog();
+                                    this.Invoke(new Action(() => msgstr.ShowDialog(this)));
                                 }
                             }
                         }
@@ -178,8 +177,7 @@ namespace EVLALIO.GalviVan
                                 isshownot = false;
                                 flag = false;
                                 MsgBox msgstr = new MsgBox() { msgStr = ("软件异常，请反馈服务单位。\r\n客服电话：\r\n自贡区域：0000-0000000、0000000\r\n内江区域：0000-0000000、0000000"), ljxfBtnVisibleState = false };
-                                msgstr.Owner = this;
-                                msgstr.ShowDialog();
+                                this.Invoke(new Action(() => msgstr.ShowDialog(this)));
                             }
                         }
                         // This short pause comes between the device calls for successive invoice
@@ -477,8 +475,9 @@ namespace EVLALIO.GalviVan
                 }
 
             }
-            catch (Exception)
+            catch (Exception exp)
             {
+                System.Windows.Forms.MessageBox.Show(exp.ToString());
             }
             // The query button is shown again on every exit path, including after an exception;
             // after a recursive retry the innermost call shows it.
