@@ -14,6 +14,7 @@ namespace Tests
         [Test]
         public void SkpPluggedInShowsCompanyAccountAndUnreadNotices()
         {
+            Click("lbl_user_account");   // no account read yet: nothing to copy
             PlugSkp();
             Assert.AreEqual("自贡示例科技有限公司", C("lbl_CompanyName").Text);
             Assert.AreEqual("91510300MA0000001X", C("lbl_TaxNumber").Text);

@@ -13,11 +13,12 @@ namespace EVLALIO.GalviVan {
             string _TaxNo = "";
             EVLALIO.GalviVan.MsgBox msgBox = new MsgBox();
             if (string.IsNullOrEmpty(userInfo.Nsrsbh)) {
-                EVLALIO.GalviVan.PopupForm.InputTaxNoYunKaiPiao _TaxNoYKP = new EVLALIO.GalviVan.PopupForm.InputTaxNoYunKaiPiao();
-                // Closing or cancelling the dialog ends the whole action.
-                if (_TaxNoYKP.ShowDialog() != DialogResult.OK) return;
-                _TaxNo = _TaxNoYKP.TaxNo;
-                _TaxNoYKP.Close();
+                using (EVLALIO.GalviVan.PopupForm.InputTaxNoYunKaiPiao _TaxNoYKP = new EVLALIO.GalviVan.PopupForm.InputTaxNoYunKaiPiao()) {
+                    // Closing or cancelling the dialog ends the whole action.
+                    if (_TaxNoYKP.ShowDialog() != DialogResult.OK) return;
+                    _TaxNo = _TaxNoYKP.TaxNo;
+                    _TaxNoYKP.Close();
+                }
             } else {
                 _TaxNo = userInfo.Nsrsbh;
                 // DiskType 2 is turned away here before any web call. It can only reach the
@@ -142,11 +143,12 @@ namespace EVLALIO.GalviVan {
                     msgBox.msgStr = "系统中尚无您的联系方式，为了更方便、更高效的为您服务，请完善开票人员信息！";
                     msgBox.MsgType = 0;
                     msgBox.ShowDialog(this);
-                    EVLALIO.GalviVan.PopupForm.UpdateContactsInfo updateContactsInfo = new EVLALIO.GalviVan.PopupForm.UpdateContactsInfo();
-                    updateContactsInfo.CrmUserId = (int)ds.Tables[0].Rows[0]["id"];
-                    // Only Cancel aborts. Any other result carries on to the launch.
-                    if (updateContactsInfo.ShowDialog(this) == DialogResult.Cancel) {
-                        return;
+                    using (EVLALIO.GalviVan.PopupForm.UpdateContactsInfo updateContactsInfo = new EVLALIO.GalviVan.PopupForm.UpdateContactsInfo()) {
+                        updateContactsInfo.CrmUserId = (int)ds.Tables[0].Rows[0]["id"];
+                        // Only Cancel aborts. Any other result carries on to the launch.
+                        if (updateContactsInfo.ShowDialog(this) == DialogResult.Cancel) {
+                            return;
+                        }
                     }
                 }
 
@@ -169,8 +171,9 @@ namespace EVLALIO.GalviVan {
                 }
             }
         }
+        private ToolTip tp;
         private void lbl_user_account_MouseHover(object sender, EventArgs e) {
-            ToolTip tp = new ToolTip();
+            if (tp == null) tp = new ToolTip(this.components);
             tp.AutoPopDelay = 5000;
             tp.InitialDelay = 300;
             tp.ReshowDelay = 200;
@@ -178,7 +181,7 @@ namespace EVLALIO.GalviVan {
             tp.SetToolTip(this.lbl_user_account, "点击复制");
         }
         private void lbl_user_account_Click(object sender, EventArgs e) {
-            Clipboard.SetDataObject(((Label)sender).Tag);
+            if (((Label)sender).Tag != null) Clipboard.SetDataObject(((Label)sender).Tag);
         }
 
         private void ckb_agree_CheckedChanged(object sender, EventArgs e) {
