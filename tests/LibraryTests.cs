@@ -52,6 +52,9 @@ namespace Tests
                 ChromiumWebBrowser page = control.Controls.OfType<ChromiumWebBrowser>().Single();
                 Ui.WaitFor(() => complete, "page loaded");
 
+                control.LoadHtml("http://www.taxportal.example/");
+                Assert.IsTrue(page.IsDisposed, "the page it replaces is released");
+                page = control.Controls.OfType<ChromiumWebBrowser>().Single();
                 control.CloseBrowser();
                 Assert.AreEqual(0, control.Controls.Count);
                 Assert.IsTrue(page.IsClosed);

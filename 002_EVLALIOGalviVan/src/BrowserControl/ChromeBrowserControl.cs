@@ -39,7 +39,7 @@ namespace EVLALIO.GalviVan.BrowserControl
 
             // Invoke lets callers on other threads use this method, but needs the panel's handle
             // to exist.
-            this.Invoke(new Action(() => this.Controls.Remove(webBrowser)));
+            this.Invoke(new Action(() => { this.Controls.Remove(webBrowser); webBrowser?.Dispose(); }));
             webBrowser = new ChromiumWebBrowser(url);
             webBrowser.Dock = DockStyle.Fill;
             webBrowser.FrameLoadEnd += WebBrowser_FrameLoadEnd;
