@@ -27,6 +27,15 @@ namespace Tests
             Assert.AreEqual("bw000001", C("lbl_user_account").Text);
             Ui.WaitFor(() => Harness.InstallerLog().Contains("ZhiYunE.exe ran"), "downloaded tool started");
             Assert.IsTrue(File.Exists(Path.Combine(Harness.Dir, "ZhiYunE.exe")), "installer downloaded beside the program");
+
+            string bwc = Path.Combine(Harness.Dir, "bwc");
+            Directory.CreateDirectory(bwc);
+            File.Copy(Path.Combine(Harness.Dir, "Installer.exe"), Path.Combine(bwc, "launcher.exe"), true);
+            Harness.Registry(@"SOFTWARE\WOW6432Node\BWCClient\BWCClient", "Install_Dir", bwc);
+            EVLALIO.GalviVan.FunctionDll.OpenToolSoftware tool = new EVLALIO.GalviVan.FunctionDll.OpenToolSoftware();
+            tool.OpenBaiWangYun();
+            Ui.WaitFor(() => Harness.InstallerLog().Contains("launcher.exe ran"), "installed tool started");
+            Assert.IsFalse(tool.RunningState, "no longer busy once the tool is started");
         }
 
         [Test]

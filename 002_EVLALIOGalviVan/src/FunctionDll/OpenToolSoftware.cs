@@ -105,6 +105,7 @@ namespace EVLALIO.GalviVan.FunctionDll
                     Process.Start(regvalue);
                     IntPtr zeroValue = FindWindow(null, "云票助手");
                     SetForegroundWindow(zeroValue);//显示一个窗口
+                    RunningState = false;
                     return;
                 }
             }
@@ -179,6 +180,7 @@ namespace EVLALIO.GalviVan.FunctionDll
                     Process.Start(regvalue + "\\launcher.exe");
                     IntPtr zeroValue = FindWindow(null, "百望云");
                     SetForegroundWindow(zeroValue);//显示一个窗口
+                    RunningState = false;
                     return;
                 }
             }
@@ -224,6 +226,7 @@ namespace EVLALIO.GalviVan.FunctionDll
                     Process.Start(regvalue + "\\launcher.exe");
                     IntPtr zeroValue = FindWindow(null, "百望发票");
                     SetForegroundWindow(zeroValue);//显示一个窗口
+                    RunningState = false;
                     return;
                 }
             }
@@ -268,6 +271,7 @@ namespace EVLALIO.GalviVan.FunctionDll
                     Process.Start(regvalue + "\\智云e票.exe");
                     IntPtr zeroValue = FindWindow(null, "全电开票软件");
                     SetForegroundWindow(zeroValue);//显示一个窗口
+                    RunningState = false;
                     return;
                 }
             }
