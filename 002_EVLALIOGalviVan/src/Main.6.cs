@@ -291,7 +291,7 @@ namespace EVLALIO.GalviVan
                 ShowMsg("请填写企业/单位名称和缴费金额！");
                 return;
             }
-            string resultMsg = Utils.HttpPost("http://www.taxportal.example/api/payment/wxnatpay/index.aspx", "CompanyName=" + txt_man_pay_CompanyName.Text + "&payamount=" + txt_man_pay_amount.Text + "&CompanyTax=" + txt_man_pay_tax.Text + "&tel=" + txt_man_pay_tel.Text + "&address=" + txt_man_pay_address.Text + "&remark=" + txt_man_pay_remark.Text);
+            string resultMsg = Utils.HttpPost("http://www.taxportal.example/api/payment/wxnatpay/index.aspx", "CompanyName=" + Uri.EscapeDataString(txt_man_pay_CompanyName.Text) + "&payamount=" + Uri.EscapeDataString(txt_man_pay_amount.Text) + "&CompanyTax=" + Uri.EscapeDataString(txt_man_pay_tax.Text) + "&tel=" + Uri.EscapeDataString(txt_man_pay_tel.Text) + "&address=" + Uri.EscapeDataString(txt_man_pay_address.Text) + "&remark=" + Uri.EscapeDataString(txt_man_pay_remark.Text));
             string val = JsonHelper.GetString(resultMsg, "codeUrl");
             if (val == "")
             {

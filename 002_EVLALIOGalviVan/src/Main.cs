@@ -659,7 +659,7 @@ namespace EVLALIO.GalviVan
 
             tradetype = tradetype.TrimEnd(new char[] { '|' });
 
-            string resultMsg = Utils.HttpPost("http://www.taxportal.example/api/payment/wxnatpay/index.aspx", "CompanyName=" + lbl_Pay_CompanyName.Text + "&payamount=" + lbl_Pay_Amount.Text + "&CompanyTax=" + lbl_Pay_TaxNumber.Text + "&ProductList=" + tradetype);
+            string resultMsg = Utils.HttpPost("http://www.taxportal.example/api/payment/wxnatpay/index.aspx", "CompanyName=" + Uri.EscapeDataString(lbl_Pay_CompanyName.Text) + "&payamount=" + lbl_Pay_Amount.Text + "&CompanyTax=" + Uri.EscapeDataString(lbl_Pay_TaxNumber.Text) + "&ProductList=" + tradetype);
             tbc_onlinePayment.SelectedTab = payment_step2;
             if (string.IsNullOrEmpty(resultMsg.Trim()))
             {
