@@ -191,7 +191,7 @@ namespace FunctionDll
 			// The buffers start zero-filled and the native return codes are ignored. A read that
 			// writes nothing therefore gives an empty string after trimming.
 			byte[] byteRealTaxCode = new byte[25];//最大15位
-			byte[] byteKpNo = new byte[5];//最大5位
+			byte[] byteKpNo = new byte[25];//最大5位
 			byte[] byteAreaCode = new byte[25];//最大6位
 			// The native side takes the path as GB18030 bytes, and the results are decoded the
 			// same way.
