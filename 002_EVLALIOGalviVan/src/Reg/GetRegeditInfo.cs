@@ -102,8 +102,14 @@ namespace EVLALIO.GalviVan.Reg
 						//更换路径启动客户端
 						string oldPath = Directory.GetCurrentDirectory();
 						Directory.SetCurrentDirectory(kppath);
-						Process.Start((Directory.GetCurrentDirectory() + @"\newskkp.exe"));
-						Directory.SetCurrentDirectory(oldPath);
+						try
+						{
+							Process.Start((Directory.GetCurrentDirectory() + @"\newskkp.exe"));
+						}
+						finally
+						{
+							Directory.SetCurrentDirectory(oldPath);
+						}
 					}
 					else
 					{
@@ -114,8 +120,14 @@ namespace EVLALIO.GalviVan.Reg
 							//更换路径启动客户端
 							string oldPath = Directory.GetCurrentDirectory();
 							Directory.SetCurrentDirectory(kppath);
-							Process.Start((Directory.GetCurrentDirectory() + @"\kp.exe"));
-							Directory.SetCurrentDirectory(oldPath);
+							try
+							{
+								Process.Start((Directory.GetCurrentDirectory() + @"\kp.exe"));
+							}
+							finally
+							{
+								Directory.SetCurrentDirectory(oldPath);
+							}
 						}
 						else
 						{
@@ -168,8 +180,14 @@ namespace EVLALIO.GalviVan.Reg
 						//更换路径启动客户端
 						string oldPath = Directory.GetCurrentDirectory();
 						Directory.SetCurrentDirectory(kppath);
-						Process.Start((Directory.GetCurrentDirectory() + @"\newskkp.exe"));
-						Directory.SetCurrentDirectory(oldPath);
+						try
+						{
+							Process.Start((Directory.GetCurrentDirectory() + @"\newskkp.exe"));
+						}
+						finally
+						{
+							Directory.SetCurrentDirectory(oldPath);
+						}
 					}
 					else
 					{
@@ -180,8 +198,14 @@ namespace EVLALIO.GalviVan.Reg
 							//更换路径启动客户端
 							string oldPath = Directory.GetCurrentDirectory();
 							Directory.SetCurrentDirectory(kppath);
-							Process.Start((Directory.GetCurrentDirectory() + @"\kp.exe"));
-							Directory.SetCurrentDirectory(oldPath);
+							try
+							{
+								Process.Start((Directory.GetCurrentDirectory() + @"\kp.exe"));
+							}
+							finally
+							{
+								Directory.SetCurrentDirectory(oldPath);
+							}
 						}
 						else
 						{
@@ -539,6 +563,7 @@ namespace EVLALIO.GalviVan.Reg
 			{
 				string uKeyKpPath = string.Empty;
 				uKeyKpPath = rsg.GetValue("InstallLocation").ToString();
+				rsg.Close();
 				string execFileName = "UKeyKp.exe";
 
 				if (File.Exists(uKeyKpPath + execFileName))
@@ -577,6 +602,7 @@ namespace EVLALIO.GalviVan.Reg
 			{
 				var ofdPath = string.Empty;
 				ofdPath = rsg.GetValue("").ToString();
+				rsg.Close();
 
 				if (File.Exists(ofdPath))
 				{
