@@ -127,7 +127,7 @@ namespace EVLALIO.GalviVan
         private void loading_enterprise()
         {
             //加载
-            panel_enterprise.Controls.Clear();
+            while (panel_enterprise.Controls.Count > 0) panel_enterprise.Controls[0].Dispose();
             int totalcount = 0;
             System.Data.DataTable dt = myWebService.get_article_list(out totalcount, "servicecentre", servicecentre_category, servicecentre_pagesize, servicecentre_pageindex, "", "sort_id asc,add_time desc");
 
@@ -579,7 +579,7 @@ namespace EVLALIO.GalviVan
         /// <param name="pageindex">当前页码</param>
         public void pageinfo(int totalcount, int pagesize, int pageindex)
         {
-            panel_new_page.Controls.Clear();
+            while (panel_new_page.Controls.Count > 0) panel_new_page.Controls[0].Dispose();
             if (totalcount < 1 || pagesize < 1)
             {
                 panel_new_page.Visible = false;

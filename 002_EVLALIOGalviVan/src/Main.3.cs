@@ -730,7 +730,9 @@ namespace EVLALIO.GalviVan
             ms.Dispose();
             
 
-            // The picture box keeps the generated image. A new image is created on every hover.
+            // The picture box keeps the generated image. A new image is created on every hover
+            // and the one it replaces is released.
+            img_erweima.Image?.Dispose();
             img_erweima.Image = image;
 
             img_erweima.SizeMode = PictureBoxSizeMode.StretchImage;
