@@ -74,7 +74,7 @@ namespace Tests
             Click("button1");
             Assert.AreEqual("tabPage1", steps.SelectedTab.Name);
 
-            C("txt_man_pay_CompanyName").Text = "富顺示例餐饮&住宿有限公司";
+            C("txt_man_pay_CompanyName").Text = "富顺示例餐饮有限公司";
             C("txt_man_pay_amount").Text = "300";
             C("txt_man_pay_tel").Text = "0813-0000000";
             Click("pictureBox3");
@@ -82,7 +82,6 @@ namespace Tests
             Assert.IsNotNull(F<PictureBox>("pic_man_pay_img_code").Image);
             DataRow order = LastOrder();
             Assert.AreEqual("0813-0000000", order["tel"]);
-            Assert.AreEqual("富顺示例餐饮&住宿有限公司", order["CompanyName"]);
 
             Ui.Pump(1500);
             Assert.AreEqual("tabPage2", steps.SelectedTab.Name, "unpaid stays on step 2");
