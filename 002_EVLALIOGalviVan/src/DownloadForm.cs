@@ -33,6 +33,7 @@ namespace EVLALIO.GalviVan
 
         private void WC_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
+            ((WebClient)sender).Dispose();
             if (e.Error != null)
             {
                 MsgBox ms = new MsgBox();
