@@ -100,6 +100,7 @@ namespace EVLALIO.GalviVan.FunctionDll
             {
                 string regvalue = string.Empty;
                 regvalue = software.GetValue("").ToString();
+                software.Close();
                 if (File.Exists(regvalue))
                 {
                     Process.Start(regvalue);
@@ -175,6 +176,7 @@ namespace EVLALIO.GalviVan.FunctionDll
                 string regvalue = string.Empty;
 
                 regvalue = software.GetValue("Install_Dir").ToString();
+                software.Close();
                 if (File.Exists(regvalue + "\\launcher.exe"))
                 {
                     Process.Start(regvalue + "\\launcher.exe");
@@ -221,6 +223,7 @@ namespace EVLALIO.GalviVan.FunctionDll
                 string regvalue = string.Empty;
 
                 regvalue = software.GetValue("Install_Dir").ToString();
+                software.Close();
                 if (File.Exists(regvalue + "\\launcher.exe"))
                 {
                     Process.Start(regvalue + "\\launcher.exe");
@@ -266,6 +269,7 @@ namespace EVLALIO.GalviVan.FunctionDll
             {
                 string regvalue = string.Empty;
                 regvalue = software.GetValue("install_dir").ToString();
+                software.Close();
                 if (File.Exists(regvalue + "\\智云e票.exe"))
                 {
                     Process.Start(regvalue + "\\智云e票.exe");
