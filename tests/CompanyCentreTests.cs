@@ -57,7 +57,7 @@ namespace Tests
 
             C("txt_code").Text = code;
             Click("btn_submit");
-            Assert.AreEqual("home", TabName());
+            Ui.WaitFor(() => TabName() == "home", "home tab shown after the update");
             lock (Harness.Server.Data)
                 Assert.IsTrue(Harness.Server.Data.Tables["person"].Select("company_id = 1 AND name = '王会计' AND mobile = '13800000009'").Length == 1);
         }

@@ -480,11 +480,13 @@ namespace EVLALIO.GalviVan
                 System.Windows.Forms.MessageBox.Show(exp.ToString());
             }
             // The query button is shown again on every exit path, including after an exception;
-            // after a recursive retry the innermost call shows it.
-            this.BeginInvoke(new Action(() =>
-            {
-                btn_QueryInvoice.Visible = true;
-            }));
+            // after a recursive retry the innermost call shows it. Once the window is closed there
+            // is nothing to show.
+            if (this.IsHandleCreated)
+                this.BeginInvoke(new Action(() =>
+                {
+                    btn_QueryInvoice.Visible = true;
+                }));
         }
 
 
@@ -553,7 +555,7 @@ namespace EVLALIO.GalviVan
 
         }
 
-        private void btn_submit_Click(object sender, EventArgs e)
+        private async void btn_submit_Click(object sender, EventArgs e)
         {
             // An empty Nsrsbh is taken to mean that no device has been read, so contact details
             // cannot be tied to a taxpayer yet.
@@ -613,9 +615,9 @@ namespace EVLALIO.GalviVan
                     lbl_info.ForeColor = Color.Green;
                     lbl_info.Text = msg;
                     btn_submit.Enabled = true;
-                    // This blocks the UI thread for two seconds. The green message is set before
-                    // the pause but may not be repainted until the home tab is selected.
-                    Thread.Sleep(2000);
+                    // The green message stays on screen for two seconds before the home tab is
+                    // selected; the window keeps painting and answering meanwhile.
+                    await System.Threading.Tasks.Task.Delay(2000);
                     this.MainTabControl.SelectedTab = this.home;
                     
                 }                               
