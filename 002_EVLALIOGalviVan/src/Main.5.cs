@@ -195,11 +195,14 @@ namespace EVLALIO.GalviVan
                 try
                 {
                     List<string> names = new List<string>();
-                    foreach (ManagementObject myobject in new ManagementObjectSearcher("SELECT * FROM Win32_PnPEntity").Get())
-                    {
-                        if (myobject["Name"] != null)
-                            names.Add(myobject["Name"].ToString());
-                    }
+                    using (ManagementObjectSearcher searcher = new ManagementObjectSearcher("SELECT * FROM Win32_PnPEntity"))
+                    using (ManagementObjectCollection found = searcher.Get())
+                        foreach (ManagementObject myobject in found)
+                        {
+                            if (myobject["Name"] != null)
+                                names.Add(myobject["Name"].ToString());
+                            myobject.Dispose();
+                        }
                     if (names.Contains(SkpDeviceName))
                     {
                         userInfo.DiskType = 1;

@@ -59,6 +59,7 @@ namespace EVLALIO.GalviVan
                 }
                 else
                 {
+                    frm.Dispose();
                     return;
                 }
                 frm.Dispose();
@@ -135,7 +136,10 @@ namespace EVLALIO.GalviVan
             {
                 if (myobject["Name"] != null)
                     arr.Add(myobject["Name"].ToString());
+                myobject.Dispose();
             }
+            MyCollection.Dispose();
+            MyDriverSearcher.Dispose();
             int indexArr = arr.IndexOf("NISEC TCG-01 USB Device");
             if (!indexArr.Equals(-1))
             {
@@ -147,6 +151,10 @@ namespace EVLALIO.GalviVan
                     skpkl = myProcessBar.TextBoxValue;
                     userInfo.ThreadIsRunning = false;
                     myProcessBar.Close();
+                }
+                else
+                {
+                    myProcessBar.Dispose();
                 }
             }
             else
@@ -169,6 +177,7 @@ namespace EVLALIO.GalviVan
                 updatefm.Close();
                 return true;
             }
+            updatefm.Dispose();
             return false;
         }
         #endregion
@@ -884,7 +893,7 @@ namespace EVLALIO.GalviVan
         private void laoding_notify_list()
         {
             this.dgv_notify_list.Visible = true;
-            this.dgv_notify_list.Controls.Clear();
+            while (this.dgv_notify_list.Controls.Count > 0) this.dgv_notify_list.Controls[0].Dispose();
             int totalcount = 0;
             DataTable dt = myWebService.ReadArticleList(out totalcount, "message_notify", 0, 10, 1, "", userInfo.Nsrmc, "isread asc,sort_id asc,add_time desc");
             int top = -23;

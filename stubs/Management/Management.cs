@@ -1,13 +1,13 @@
 // Stand-in for WMI's System.Management (Mono's throws NotImplementedException): a query of
 // Win32_PnPEntity lists the "pnp=" lines of the virtual-device file named by TAX_DEVICE_FILE.
-// Without the file, nothing is plugged in.
+// Without the file, nothing is plugged in. Dispose releases nothing: the stand-in holds no WMI handles.
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 
 namespace System.Management
 {
-    public class ManagementObject
+    public class ManagementObject : IDisposable
     {
         private readonly Dictionary<string, object> properties = new Dictionary<string, object>();
 
@@ -20,9 +20,11 @@ namespace System.Management
         {
             get { object value; return properties.TryGetValue(propertyName, out value) ? value : null; }
         }
+
+        public void Dispose() { }
     }
 
-    public class ManagementObjectCollection : IEnumerable
+    public class ManagementObjectCollection : IEnumerable, IDisposable
     {
         private readonly List<ManagementObject> items;
 
@@ -35,9 +37,11 @@ namespace System.Management
         {
             return items.GetEnumerator();
         }
+
+        public void Dispose() { }
     }
 
-    public class ManagementObjectSearcher
+    public class ManagementObjectSearcher : IDisposable
     {
         private readonly string query;
 
@@ -60,5 +64,7 @@ namespace System.Management
             }
             return new ManagementObjectCollection(items);
         }
+
+        public void Dispose() { }
     }
 }
