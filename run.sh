@@ -20,9 +20,9 @@ case "$1" in
     export http_proxy=http://127.0.0.1:8732 no_proxy=127.0.0.1,localhost
     export TAX_DEVICE_FILE="${TAX_DEVICE_FILE:-$PWD/stubs/native/device.txt}"
     if [ -n "$DISPLAY" ]; then
-      mono 002_EVLALIOGalviVan/bin/Debug/EVLALIOGalviVan.exe
+      mono EVLALIOGalviVan/bin/Debug/EVLALIOGalviVan.exe
     else
-      xvfb-run -a -s "-screen 0 1600x1000x24" mono 002_EVLALIOGalviVan/bin/Debug/EVLALIOGalviVan.exe
+      xvfb-run -a -s "-screen 0 1600x1000x24" mono EVLALIOGalviVan/bin/Debug/EVLALIOGalviVan.exe
     fi
     ;;
   *)
