@@ -53,13 +53,13 @@ namespace EVLALIO.GalviVan {
                 } else {
                     client_type = 745;
                 }
-                myWebService.updatecrmusers(Convert.ToString(ds.Tables[0].Rows[0]["khname"]), userInfo.Swjgmc, "2.0.4.0", client_type);
+                myWebService.updatecrmusers(Convert.ToString(ds.Tables[0].Rows[0]["khname"]), userInfo.Swjgmc, FunctionDll.ApplicationConfig.Version, client_type);
                 // With no rows in either contract table, the tool is launched at once and the
                 // contact check and minimising are skipped. If the tool is already running,
                 // execution falls through to the checks below.
                 if (ds.Tables[1].Rows.Count == 0 && ds.Tables[2].Rows.Count == 0) {
                     if (!_OpenTool.RunningState) {
-                        myWebService.updatecrmusersAsync(_TaxNo, userInfo.Swjgmc, "2.0.4.0", client_type);
+                        myWebService.updatecrmusersAsync(_TaxNo, userInfo.Swjgmc, FunctionDll.ApplicationConfig.Version, client_type);
                         if (userInfo.MakeInvoiceWay == "0") {
                             //百望
                             _OpenTool.OpenBaiWangYun();
@@ -154,7 +154,7 @@ namespace EVLALIO.GalviVan {
 
                 // Nothing is launched or minimised while the tool is already running.
                 if (!_OpenTool.RunningState) {
-                    myWebService.updatecrmusersAsync(_TaxNo, userInfo.Swjgmc, "2.0.4.0", client_type);
+                    myWebService.updatecrmusersAsync(_TaxNo, userInfo.Swjgmc, FunctionDll.ApplicationConfig.Version, client_type);
                     if (userInfo.MakeInvoiceWay == "0") {
                         //百望
                         _OpenTool.OpenBaiWangYun();

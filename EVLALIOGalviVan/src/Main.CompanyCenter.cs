@@ -47,7 +47,7 @@ namespace EVLALIO.GalviVan
                 foreach (var fplx in fplxarry)
                 {
                     //购票信息查询
-                    string inputinfogp = @"<?xml version=""1.0"" encoding=""gbk""?><business comment=""购票信息查询"" id=""GPXXCX""><body yylxdm=""1""><input><nsrsbh>" + userInfo.Nsrsbh + @"</nsrsbh><skpbh>" + userInfo.Skpbh + @"</skpbh><skpkl>88888888</skpkl><keypwd>" + ApplicationConfig.Keypwd + @"</keypwd><fplxdm>" + fplx + @"</fplxdm></input></body></business>";
+                    string inputinfogp = @"<?xml version=""1.0"" encoding=""gbk""?><business comment=""购票信息查询"" id=""GPXXCX""><body yylxdm=""1""><input><nsrsbh>" + userInfo.Nsrsbh + @"</nsrsbh><skpbh>" + userInfo.Skpbh + @"</skpbh><skpkl>" + ApplicationConfig.Skpkl + @"</skpkl><keypwd>" + ApplicationConfig.Keypwd + @"</keypwd><fplxdm>" + fplx + @"</fplxdm></input></body></business>";
                     StringBuilder outputinfogp = new StringBuilder(MaxRequestLenght);
                     OperateDisk(inputinfogp, outputinfogp);
 
@@ -67,7 +67,7 @@ namespace EVLALIO.GalviVan
                     if (returncodegp == "00000000")
                     {
                         //监控数据查询
-                        string inputinfojk = @"<?xml version=""1.0"" encoding=""gbk""?><business comment=""监控数据查询"" id=""JKSJCX""><body yylxdm=""1""><input><nsrsbh>" + userInfo.Nsrsbh + @"</nsrsbh><skpbh>" + userInfo.Skpbh + @"</skpbh><skpkl>88888888</skpkl><keypwd>" + ApplicationConfig.Keypwd + @"</keypwd><fplxdm>" + fplx + @"</fplxdm></input></body></business>";
+                        string inputinfojk = @"<?xml version=""1.0"" encoding=""gbk""?><business comment=""监控数据查询"" id=""JKSJCX""><body yylxdm=""1""><input><nsrsbh>" + userInfo.Nsrsbh + @"</nsrsbh><skpbh>" + userInfo.Skpbh + @"</skpbh><skpkl>" + ApplicationConfig.Skpkl + @"</skpkl><keypwd>" + ApplicationConfig.Keypwd + @"</keypwd><fplxdm>" + fplx + @"</fplxdm></input></body></business>";
                         StringBuilder outputinfojk = new StringBuilder(MaxRequestLenght);
                         OperateDisk(inputinfojk, outputinfojk);
 
@@ -245,7 +245,7 @@ namespace EVLALIO.GalviVan
                                     addlab1.Text = "专用发票：剩余份数 " + jjj.ToString() + kong + "开票截止日期：" + fpxxinfo.jzrq;
                                     addlab1.Location = new System.Drawing.Point(0, ycount);
                                     addlab1.Font = new System.Drawing.Font("宋体", 14, FontStyle.Regular, GraphicsUnit.Pixel);
-                                    addlab1.Width = 360;
+                                    addlab1.Width = lbl_width;
                                     if (this.IsHandleCreated)
                                         this.BeginInvoke(new Action(() =>
                                         {
@@ -287,7 +287,7 @@ namespace EVLALIO.GalviVan
                                     addlab2.Text = "机动车票：剩余份数 " + jjj.ToString() + kong + "开票截止日期：" + fpxxinfo.jzrq;
                                     addlab2.Location = new System.Drawing.Point(0, ycount);
                                     addlab2.Font = new System.Drawing.Font("宋体", 14, FontStyle.Regular, GraphicsUnit.Pixel);
-                                    addlab2.Width = 360;
+                                    addlab2.Width = lbl_width;
 
 
                                     if (this.IsHandleCreated)
@@ -328,7 +328,7 @@ namespace EVLALIO.GalviVan
                                     addlab3.Text = "二手车票：剩余份数 " + jjj.ToString() + kong + "开票截止日期：" + fpxxinfo.jzrq;
                                     addlab3.Location = new System.Drawing.Point(0, ycount);
                                     addlab3.Font = new System.Drawing.Font("宋体", 14, FontStyle.Regular, GraphicsUnit.Pixel);
-                                    addlab3.Width = 360;
+                                    addlab3.Width = lbl_width;
 
 
                                     if (this.IsHandleCreated)
@@ -369,7 +369,7 @@ namespace EVLALIO.GalviVan
                                     addlab4.Text = "普通发票：剩余份数 " + jjj.ToString() + kong + "开票截止日期：" + fpxxinfo.jzrq;
                                     addlab4.Location = new System.Drawing.Point(0, ycount);
                                     addlab4.Font = new System.Drawing.Font("宋体", 14, FontStyle.Regular, GraphicsUnit.Pixel);
-                                    addlab4.Width = 360;
+                                    addlab4.Width = lbl_width;
 
 
                                     if (this.IsHandleCreated)
@@ -410,7 +410,7 @@ namespace EVLALIO.GalviVan
                                     addlab5.Text = "卷式发票：剩余份数 " + jjj.ToString() + kong + "开票截止日期：" + fpxxinfo.jzrq;
                                     addlab5.Location = new System.Drawing.Point(0, ycount);
                                     addlab5.Font = new System.Drawing.Font("宋体", 14, FontStyle.Regular, GraphicsUnit.Pixel);
-                                    addlab5.Width = 360;
+                                    addlab5.Width = lbl_width;
 
 
                                     if (this.IsHandleCreated)
@@ -451,7 +451,7 @@ namespace EVLALIO.GalviVan
                                     addlab6.Text = "电子发票：剩余份数 " + jjj.ToString() + kong + "开票截止日期：" + fpxxinfo.jzrq;
                                     addlab6.Location = new System.Drawing.Point(0, ycount);
                                     addlab6.Font = new System.Drawing.Font("宋体", 14, FontStyle.Regular, GraphicsUnit.Pixel);
-                                    addlab6.Width = 360;
+                                    addlab6.Width = lbl_width;
                                     if (this.IsHandleCreated)
                                         this.BeginInvoke(new Action(() =>
                                         {

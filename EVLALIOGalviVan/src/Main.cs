@@ -140,7 +140,7 @@ namespace EVLALIO.GalviVan
             }
             MyCollection.Dispose();
             MyDriverSearcher.Dispose();
-            int indexArr = arr.IndexOf("NISEC TCG-01 USB Device");
+            int indexArr = arr.IndexOf(SkpDeviceName);
             if (!indexArr.Equals(-1))
             {
                 myProcessBar = new update_skpkl();
@@ -243,7 +243,7 @@ namespace EVLALIO.GalviVan
         private void GetCrmSystemCompanyInfoByTaxNo(int deviceType)
         {
 
-            myWebService.updatecrmusersAsync(userInfo.Nsrsbh, userInfo.Swjgmc, "2.0.4.0", deviceType);
+            myWebService.updatecrmusersAsync(userInfo.Nsrsbh, userInfo.Swjgmc, ApplicationConfig.Version, deviceType);
 
             var data = myWebService.GetUserInfo(userInfo.Nsrsbh);
             if (data == null || data.Tables.Count == 0 || data.Tables[0] == null || data.Tables[0].Rows.Count == 0)
@@ -535,22 +535,22 @@ namespace EVLALIO.GalviVan
 
         private void btn_home_Click(object sender, EventArgs e)
         {
-            MainTabControl.SelectedIndex = 0;
+            MainTabControl.SelectedTab = home;
         }
 
         private void btn_service_Click(object sender, EventArgs e)
         {
-            MainTabControl.SelectedIndex = 2;
+            MainTabControl.SelectedTab = service;
         }
 
         private void btn_product_Click(object sender, EventArgs e)
         {
-            MainTabControl.SelectedIndex = 3;
+            MainTabControl.SelectedTab = products;
         }
 
         private void btn_policy_Click(object sender, EventArgs e)
         {
-            MainTabControl.SelectedIndex = 9;
+            MainTabControl.SelectedTab = qiyejinrong;
         }
 
 
@@ -779,7 +779,7 @@ namespace EVLALIO.GalviVan
                     i++;
                 }
             }
-            else if (MainTabControl.SelectedIndex == 4) //最新消息
+            else if (MainTabControl.SelectedTab == notice_list) //最新消息
             {
                 dgvnewlist.Visible = true;
                 webBrowsernews.Visible = false;
@@ -805,7 +805,7 @@ namespace EVLALIO.GalviVan
                     txt_Pay_CompanyName.Text = userInfo.Nsrsbh;
                 }
             }
-            else if (MainTabControl.SelectedIndex == 6)//开票地址
+            else if (MainTabControl.SelectedTab == my_ticket)//开票地址
             {
                 List<invoice> listinvoice = new List<invoice>();
 
@@ -813,11 +813,11 @@ namespace EVLALIO.GalviVan
                 dgvmyinvoicelist.RowHeadersVisible = false;
                 dgvmyinvoicelist.DataSource = listinvoice;
             }
-            else if (MainTabControl.SelectedIndex == 7)//有问必应
+            else if (MainTabControl.SelectedTab == intelligent_code)//有问必应
             {
                 webBrowser2.Navigate("http://znfm.baiwang.com");
             }
-            else if (MainTabControl.SelectedIndex == 9)//政策法规
+            else if (MainTabControl.SelectedTab == qiyejinrong)//政策法规
             {
                 lbl_pply_enterprise_finance_id.Text = "";
                 pic_enterprise_finance_back.Visible = false;
@@ -864,7 +864,7 @@ namespace EVLALIO.GalviVan
                     i++;
                 }
             }
-            else if (MainTabControl.SelectedIndex == 10)//数据恢复
+            else if (MainTabControl.SelectedTab == tabreduction)//数据恢复
             {
                 tabManReduction.SelectedTab = Local_Restore;
 
