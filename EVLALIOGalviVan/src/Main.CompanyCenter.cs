@@ -228,9 +228,7 @@ namespace EVLALIO.GalviVan
                                     ycount = ycount + 30;
                                     System.Windows.Forms.Label addlab1 = new System.Windows.Forms.Label();
                                     addlab1.Name = "addinvoice1";
-                                    int
-
-                                     jjj = Utils.StrToInt((fpxxinfo.sysl), 0);
+                                    int remaining = Utils.StrToInt(fpxxinfo.sysl, 0);
                                     string kong = "";
 
 
@@ -238,11 +236,11 @@ namespace EVLALIO.GalviVan
                                     // so the deadline text lines up. For example, 12 becomes "12
                                     // ". Counts of four or more digits get no padding, and a count
                                     // that fails to parse shows as 0.
-                                    for (int o = 4; o > (jjj.ToString()).Length; o--)
+                                    for (int o = 4; o > remaining.ToString().Length; o--)
                                     {
                                         kong += " ";
                                     }
-                                    addlab1.Text = "专用发票：剩余份数 " + jjj.ToString() + kong + "开票截止日期：" + fpxxinfo.jzrq;
+                                    addlab1.Text = "专用发票：剩余份数 " + remaining.ToString() + kong + "开票截止日期：" + fpxxinfo.jzrq;
                                     addlab1.Location = new System.Drawing.Point(0, ycount);
                                     addlab1.Font = new System.Drawing.Font("宋体", 14, FontStyle.Regular, GraphicsUnit.Pixel);
                                     addlab1.Width = lbl_width;
@@ -276,15 +274,15 @@ namespace EVLALIO.GalviVan
                                     ycount = ycount + 30;
                                     System.Windows.Forms.Label addlab2 = new System.Windows.Forms.Label();
                                     addlab2.Name = "addinvoice2";
-                                    int jjj = Utils.StrToInt((fpxxinfo.sysl), 0);
+                                    int remaining = Utils.StrToInt(fpxxinfo.sysl, 0);
                                     string kong = "";
 
 
-                                    for (int o = 4; o > (jjj.ToString()).Length; o--)
+                                    for (int o = 4; o > remaining.ToString().Length; o--)
                                     {
                                         kong += " ";
                                     }
-                                    addlab2.Text = "机动车票：剩余份数 " + jjj.ToString() + kong + "开票截止日期：" + fpxxinfo.jzrq;
+                                    addlab2.Text = "机动车票：剩余份数 " + remaining.ToString() + kong + "开票截止日期：" + fpxxinfo.jzrq;
                                     addlab2.Location = new System.Drawing.Point(0, ycount);
                                     addlab2.Font = new System.Drawing.Font("宋体", 14, FontStyle.Regular, GraphicsUnit.Pixel);
                                     addlab2.Width = lbl_width;
@@ -317,15 +315,15 @@ namespace EVLALIO.GalviVan
                                     ycount = ycount + 30;
                                     System.Windows.Forms.Label addlab3 = new System.Windows.Forms.Label();
                                     addlab3.Name = "addinvoice3";
-                                    int jjj = Utils.StrToInt((fpxxinfo.sysl), 0);
+                                    int remaining = Utils.StrToInt(fpxxinfo.sysl, 0);
                                     string kong = "";
 
 
-                                    for (int o = 4; o > (jjj.ToString()).Length; o--)
+                                    for (int o = 4; o > remaining.ToString().Length; o--)
                                     {
                                         kong += " ";
                                     }
-                                    addlab3.Text = "二手车票：剩余份数 " + jjj.ToString() + kong + "开票截止日期：" + fpxxinfo.jzrq;
+                                    addlab3.Text = "二手车票：剩余份数 " + remaining.ToString() + kong + "开票截止日期：" + fpxxinfo.jzrq;
                                     addlab3.Location = new System.Drawing.Point(0, ycount);
                                     addlab3.Font = new System.Drawing.Font("宋体", 14, FontStyle.Regular, GraphicsUnit.Pixel);
                                     addlab3.Width = lbl_width;
@@ -358,15 +356,15 @@ namespace EVLALIO.GalviVan
                                     ycount = ycount + 30;
                                     System.Windows.Forms.Label addlab4 = new System.Windows.Forms.Label();
                                     addlab4.Name = "addinvoice4";
-                                    int jjj = Utils.StrToInt((fpxxinfo.sysl), 0);
+                                    int remaining = Utils.StrToInt(fpxxinfo.sysl, 0);
                                     string kong = "";
 
 
-                                    for (int o = 4; o > (jjj.ToString()).Length; o--)
+                                    for (int o = 4; o > remaining.ToString().Length; o--)
                                     {
                                         kong += " ";
                                     }
-                                    addlab4.Text = "普通发票：剩余份数 " + jjj.ToString() + kong + "开票截止日期：" + fpxxinfo.jzrq;
+                                    addlab4.Text = "普通发票：剩余份数 " + remaining.ToString() + kong + "开票截止日期：" + fpxxinfo.jzrq;
                                     addlab4.Location = new System.Drawing.Point(0, ycount);
                                     addlab4.Font = new System.Drawing.Font("宋体", 14, FontStyle.Regular, GraphicsUnit.Pixel);
                                     addlab4.Width = lbl_width;
@@ -399,15 +397,15 @@ namespace EVLALIO.GalviVan
                                     ycount = ycount + 30;
                                     System.Windows.Forms.Label addlab5 = new System.Windows.Forms.Label();
                                     addlab5.Name = "addinvoice5";
-                                    int jjj = Utils.StrToInt((fpxxinfo.sysl), 0);
+                                    int remaining = Utils.StrToInt(fpxxinfo.sysl, 0);
                                     string kong = "";
 
 
-                                    for (int o = 4; o > (jjj.ToString()).Length; o--)
+                                    for (int o = 4; o > remaining.ToString().Length; o--)
                                     {
                                         kong += " ";
                                     }
-                                    addlab5.Text = "卷式发票：剩余份数 " + jjj.ToString() + kong + "开票截止日期：" + fpxxinfo.jzrq;
+                                    addlab5.Text = "卷式发票：剩余份数 " + remaining.ToString() + kong + "开票截止日期：" + fpxxinfo.jzrq;
                                     addlab5.Location = new System.Drawing.Point(0, ycount);
                                     addlab5.Font = new System.Drawing.Font("宋体", 14, FontStyle.Regular, GraphicsUnit.Pixel);
                                     addlab5.Width = lbl_width;
@@ -440,15 +438,15 @@ namespace EVLALIO.GalviVan
                                     ycount = ycount + 30;
                                     System.Windows.Forms.Label addlab6 = new System.Windows.Forms.Label();
                                     addlab6.Name = "addinvoice6";
-                                    int jjj = Utils.StrToInt((fpxxinfo.sysl), 0);
+                                    int remaining = Utils.StrToInt(fpxxinfo.sysl, 0);
                                     string kong = "";
 
 
-                                    for (int o = 4; o > (jjj.ToString()).Length; o--)
+                                    for (int o = 4; o > remaining.ToString().Length; o--)
                                     {
                                         kong += " ";
                                     }
-                                    addlab6.Text = "电子发票：剩余份数 " + jjj.ToString() + kong + "开票截止日期：" + fpxxinfo.jzrq;
+                                    addlab6.Text = "电子发票：剩余份数 " + remaining.ToString() + kong + "开票截止日期：" + fpxxinfo.jzrq;
                                     addlab6.Location = new System.Drawing.Point(0, ycount);
                                     addlab6.Font = new System.Drawing.Font("宋体", 14, FontStyle.Regular, GraphicsUnit.Pixel);
                                     addlab6.Width = lbl_width;
@@ -594,8 +592,7 @@ namespace EVLALIO.GalviVan
             else
             {         
                 btn_submit.Enabled = false;
-                string result = "";              
-                result = WebService.GetWebService.UpdatePerson(txt_code.Text.Trim(),userInfo.UserId, txt_Name.Text, txt_mobile.Text, txt_qq.Text);
+                string result = WebService.GetWebService.UpdatePerson(txt_code.Text.Trim(),userInfo.UserId, txt_Name.Text, txt_mobile.Text, txt_qq.Text);
                 string status = JsonHelper.GetString(result, "status");
                 string msg = JsonHelper.GetString(result, "msg");
                 // A status of "0" is treated as failure here, the same way it is in
@@ -674,9 +671,9 @@ namespace EVLALIO.GalviVan
             else
             {
                 this.Hide();
-                databack dzchangdu = new databack();
-                dzchangdu.UserInfo = userInfo;
-                dzchangdu.ShowDialog(this);
+                databack backupForm = new databack();
+                backupForm.UserInfo = userInfo;
+                backupForm.ShowDialog(this);
                 
             }
 
@@ -726,11 +723,6 @@ namespace EVLALIO.GalviVan
             ImgTwoCode.QRCodeVersion = 0;//版本0为自动识别版本
             ImgTwoCode.QRCodeErrorCorrect = QRCodeEncoder.ERROR_CORRECTION.M;//纠错级别
             Image image = ImgTwoCode.Encode("http://www.taxportal.example/galvivan/contentinfo.aspx?channel_id=" + channel_id + "&article_id=" + id);
-
-            MemoryStream ms = new MemoryStream();
-            image.Save(ms, ImageFormat.Png);
-            ms.Dispose();
-            
 
             // The picture box keeps the generated image. A new image is created on every hover
             // and the one it replaces is released.

@@ -261,7 +261,6 @@ namespace EVLALIO.GalviVan
         private void servicecentre_show_PictureBox_Click(object sender, EventArgs e)
         {
             string art_id_name = ((PictureBox)sender).Name.Replace("enterprise_aritlce_show", "enterprise_aritlce_id");
-            string lbl_title_name = ((PictureBox)sender).Name.Replace("enterprise_aritlce_show", "enterprise_aritlce_title");
             Label art_id = ((Label)this.Controls.Find(art_id_name, true)[0]);
             servicecentre_article_id = Utils.StrToInt(art_id.Text, 0);
 

@@ -126,10 +126,8 @@ namespace EVLALIO.GalviVan
         private void ShowProcessBar()
         {
             //判断是否存在 no title 设备 
-            ManagementObjectSearcher MyDriverSearcher;
-            MyDriverSearcher = new ManagementObjectSearcher("SELECT * FROM Win32_PnPEntity");
-            ManagementObjectCollection MyCollection;
-            MyCollection = MyDriverSearcher.Get();
+            ManagementObjectSearcher MyDriverSearcher = new ManagementObjectSearcher("SELECT * FROM Win32_PnPEntity");
+            ManagementObjectCollection MyCollection = MyDriverSearcher.Get();
 
             List<string> arr = new List<string>();
             foreach (ManagementObject myobject in MyCollection)
@@ -281,11 +279,9 @@ namespace EVLALIO.GalviVan
             DataTable dt = data.Tables[1];
             userInfo.dtKpContract = dt;
 
-            DataTable dt_JCY = data.Tables[2];
-            userInfo.dtJCYContract = dt_JCY;
+            userInfo.dtJCYContract = data.Tables[2];
 
-            DataTable dt_ZZFW = data.Tables[3];
-            userInfo.dtZZFWContract = dt_ZZFW;
+            userInfo.dtZZFWContract = data.Tables[3];
 
             this.loadUnreadNoticeNumber();
             if (dt.Rows.Count == 0)
@@ -298,9 +294,7 @@ namespace EVLALIO.GalviVan
             }
             else
             {
-                int countDown = Utils.StrToInt(
-                                       dt.Rows[0]["endays"].ToString(), 0);
-                userInfo.CountDown = countDown;
+                userInfo.CountDown = Utils.StrToInt(dt.Rows[0]["endays"].ToString(), 0);
                 userInfo.ServiceExpire = (DateTime)dt.Rows[0]["EndDate"];
                 userInfo.ServiceAmount = Utils.StrToDecimal(
                                                         dt.Rows[0]["Amount"].ToString(), 0);
@@ -629,7 +623,7 @@ namespace EVLALIO.GalviVan
             for (var i = 0; i < drc1.Count; i++)
             {
                 var id = drc1[i]["UserTable239_1779"].ToString();
-                CheckBox cb = (CheckBox)(this.pnl_productList.Controls.Find("checkBox_" + id, true)[0] as CheckBox);
+                CheckBox cb = (CheckBox)this.pnl_productList.Controls.Find("checkBox_" + id, true)[0];
 
                 if (!cb.Checked)
                 {
@@ -638,27 +632,26 @@ namespace EVLALIO.GalviVan
                 else
                 {
                     int tradeYear = 12;
-                    TextBox txt_amount = (TextBox)(this.pnl_productList.Controls.Find("txtAmount_" + id, true)[0] as TextBox);
-                    string myamount = txt_amount.Text;
-                    tradetype += id + "_" + false.ToString() + "_" + tradeYear + "_" + myamount + "_" + "3" + "|";
+                    TextBox txt_amount = (TextBox)this.pnl_productList.Controls.Find("txtAmount_" + id, true)[0];
+                    tradetype += id + "_" + false.ToString() + "_" + tradeYear + "_" + txt_amount.Text + "_" + "3" + "|";
                 }
             }
 
 
-            if (((DataTable)PaymentUserInfo.Tables[1]).Rows.Count > 0)
+            if (PaymentUserInfo.Tables[1].Rows.Count > 0)
             {
 
-                CheckBox cb = (CheckBox)(this.pnl_productList.Controls.Find("checkBox_KaiPiao", true))[0];
+                CheckBox cb = (CheckBox)this.pnl_productList.Controls.Find("checkBox_KaiPiao", true)[0];
                 if (cb.Checked)
                 {
                     tradetype += "0" + "_" + false.ToString() + "_" + 12 + "_" + decimal.Parse((this.pnl_productList.Controls.Find("txtAmount_KaiPiao", true)[0] as TextBox).Text) + "_" + "1" + "|";
                 }
             }
 
-            if (((DataTable)PaymentUserInfo.Tables[2]).Rows.Count > 0)
+            if (PaymentUserInfo.Tables[2].Rows.Count > 0)
             {
 
-                CheckBox cb = (CheckBox)(this.pnl_productList.Controls.Find("checkBox_CybeVoYun", true))[0];
+                CheckBox cb = (CheckBox)this.pnl_productList.Controls.Find("checkBox_CybeVoYun", true)[0];
                 if (cb.Checked)
                 {
                     tradetype += "0" + "_" + false.ToString() + "_" + 12 + "_" + decimal.Parse((this.pnl_productList.Controls.Find("txtAmount_CybeVoYun", true)[0] as TextBox).Text) + "_" + "2" + "|";
@@ -692,9 +685,6 @@ namespace EVLALIO.GalviVan
                     qRCodeEncoder.QRCodeVersion = 8;
                     qRCodeEncoder.QRCodeErrorCorrect = QRCodeEncoder.ERROR_CORRECTION.M;
                     System.Drawing.Image image = qRCodeEncoder.Encode(val, Encoding.Default);
-                    var ms = new MemoryStream();
-                    image.Save(ms, ImageFormat.Png);
-                    ms.Dispose();
                     pic_pay_img_code.Image = image;
 
                     timer1.Enabled = true;

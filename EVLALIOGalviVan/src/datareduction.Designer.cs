@@ -51,7 +51,7 @@ namespace EVLALIO.GalviVan
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "友情提示：";
             this.TitleColor = System.Drawing.Color.White;
-            this.Load += new System.EventHandler(this.MsgBox_Load);
+            this.Load += new System.EventHandler(this.datareduction_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -39,7 +39,7 @@ namespace EVLALIO.GalviVan
             set;
 
         }
-        private void MsgBox_Load(object sender, EventArgs e)
+        private void datareduction_Load(object sender, EventArgs e)
         {
 
         }
@@ -50,16 +50,15 @@ namespace EVLALIO.GalviVan
         private void timer1_Tick(object sender, EventArgs e)
         {
             timer1.Enabled = false;
-            Microsoft.Win32.RegistryKey ds = Microsoft.Win32.Registry.LocalMachine;
-            Microsoft.Win32.RegistryKey rkss = ds.OpenSubKey(Is64Bit() ? @"SOFTWARE\WOW6432Node\skfpkprj\skfpkprj" : @"SOFTWARE\skfpkprj\skfpkprj");
+            Microsoft.Win32.RegistryKey hkml = Microsoft.Win32.Registry.LocalMachine;
+            Microsoft.Win32.RegistryKey rkss = hkml.OpenSubKey(Is64Bit() ? @"SOFTWARE\WOW6432Node\skfpkprj\skfpkprj" : @"SOFTWARE\skfpkprj\skfpkprj");
             if (rkss == null)
             {
                 MessageBox.Show("请先安装开票软件！");
                 this.Close();
                 return;
             }
-            string installDir = string.Empty;
-            installDir = rkss.GetValue("installdir").ToString();
+            string installDir = rkss.GetValue("installdir").ToString();
             rkss.Close();
             try
             {
@@ -159,17 +158,17 @@ namespace EVLALIO.GalviVan
             }
             else
             {
-                Microsoft.Win32.RegistryKey ds = Microsoft.Win32.Registry.LocalMachine;
-                string gfqq = "";
+                Microsoft.Win32.RegistryKey hkml = Microsoft.Win32.Registry.LocalMachine;
+                string regPath = "";
                 if (Is64Bit())
                 {
-                    gfqq = @"SOFTWARE\WOW6432Node\skfpkprj\skfpkprj";
+                    regPath = @"SOFTWARE\WOW6432Node\skfpkprj\skfpkprj";
                 }
                 else
                 {
-                    gfqq = @"SOFTWARE\skfpkprj\skfpkprj";
+                    regPath = @"SOFTWARE\skfpkprj\skfpkprj";
                 }
-                Microsoft.Win32.RegistryKey rkss = ds.OpenSubKey(gfqq);
+                Microsoft.Win32.RegistryKey rkss = hkml.OpenSubKey(regPath);
                 if (rkss == null)
                 {
                     System.Windows.Forms.MessageBox.Show("请先安装开票软件！");
@@ -177,8 +176,7 @@ namespace EVLALIO.GalviVan
                 }
                 else
                 {
-                    string installDir = string.Empty;
-                    installDir = rkss.GetValue("installdir").ToString();
+                    string installDir = rkss.GetValue("installdir").ToString();
                     rkss.Close();
                     
 

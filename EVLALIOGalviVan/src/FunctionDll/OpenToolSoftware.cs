@@ -98,8 +98,7 @@ namespace EVLALIO.GalviVan.FunctionDll
             RegistryKey software = hkml.OpenSubKey(regPath);
             if (software != null)
             {
-                string regvalue = string.Empty;
-                regvalue = software.GetValue("").ToString();
+                string regvalue = software.GetValue("").ToString();
                 software.Close();
                 if (File.Exists(regvalue))
                 {
@@ -173,9 +172,7 @@ namespace EVLALIO.GalviVan.FunctionDll
             RegistryKey software = hkml.OpenSubKey(regPath);
             if (software != null)
             {
-                string regvalue = string.Empty;
-
-                regvalue = software.GetValue("Install_Dir").ToString();
+                string regvalue = software.GetValue("Install_Dir").ToString();
                 software.Close();
                 if (File.Exists(regvalue + "\\launcher.exe"))
                 {
@@ -220,9 +217,7 @@ namespace EVLALIO.GalviVan.FunctionDll
             RegistryKey software = hkml.OpenSubKey(regPath);
             if (software != null)
             {
-                string regvalue = string.Empty;
-
-                regvalue = software.GetValue("Install_Dir").ToString();
+                string regvalue = software.GetValue("Install_Dir").ToString();
                 software.Close();
                 if (File.Exists(regvalue + "\\launcher.exe"))
                 {
@@ -267,8 +262,7 @@ namespace EVLALIO.GalviVan.FunctionDll
             RegistryKey software = hkml.OpenSubKey(regPath);
             if (software != null)
             {
-                string regvalue = string.Empty;
-                regvalue = software.GetValue("install_dir").ToString();
+                string regvalue = software.GetValue("install_dir").ToString();
                 software.Close();
                 if (File.Exists(regvalue + "\\智云e票.exe"))
                 {

@@ -41,7 +41,6 @@ namespace EVLALIO.GalviVan.FunctionDll
             byte[] XHF_SBH = new byte[25]; //企业税号
             byte[] XHF_BH = new byte[5];  //开票机编号
             byte[] AREA_CODE = new byte[25]; //地理编码
-            byte[] SHBH = new byte[25];
 
             int res_XHF_SBH = GetRealTaxCode(XHF_SBH, Encoding.GetEncoding("GB18030").GetBytes(jsPath));
             int res_XHF_BH = GetKpNo(XHF_BH, Encoding.GetEncoding("GB18030").GetBytes(jsPath));
@@ -50,7 +49,6 @@ namespace EVLALIO.GalviVan.FunctionDll
             string NSRBB = Encoding.GetEncoding("GB18030").GetString(XHF_SBH);
             string KPJBH = Encoding.GetEncoding("GB18030").GetString(XHF_BH);
             string AreaCode = Encoding.GetEncoding("GB18030").GetString(AREA_CODE);
-            string AreaShehaibiao = Encoding.GetEncoding("GB18030").GetString(SHBH);
             NSRBB = NSRBB.Trim('\0');
             KPJBH = KPJBH.Trim('\0');
             AreaCode = AreaCode.Trim('\0');
@@ -174,11 +172,9 @@ namespace EVLALIO.GalviVan.FunctionDll
         /// <returns></returns>
         public bool BackupData(User UserInfo)
         {
-            Process process = Process.GetProcessById(Process.GetCurrentProcess().Id);
             RegistryKey hkml = Registry.LocalMachine;
             RegistryKey software = hkml.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\App Paths\\fwkp.exe\\" + UserInfo.Nsrsbh + ".0");
             string regValue = string.Empty;
-            string regValue2 = String.Empty;
             try
             {
                 if (software == null)
@@ -208,17 +204,17 @@ namespace EVLALIO.GalviVan.FunctionDll
                     return false;
                 }
                 WebService.GetWebService.add_Backups(AppDomain.CurrentDomain.BaseDirectory + "kprjbf\\" + names, 1, names, UserInfo.Nsrmc, UserInfo.Nsrsbh);
-                FileStream filess = new FileStream(AppDomain.CurrentDomain.BaseDirectory + "kprjbf\\" + names, FileMode.Open);
-                byte[] buffer = new byte[filess.Length];
-                filess.Read(buffer, 0, buffer.Length);
-                filess.Close();
+                FileStream fileStream = new FileStream(AppDomain.CurrentDomain.BaseDirectory + "kprjbf\\" + names, FileMode.Open);
+                byte[] buffer = new byte[fileStream.Length];
+                fileStream.Read(buffer, 0, buffer.Length);
+                fileStream.Close();
                 string base64 = Convert.ToBase64String(buffer);
-                string ressss = WebService.GetWebService.UploadFileALL(base64, names);
-                string status = DTcms.Common.JsonHelper.GetString(ressss, "status");
+                string uploadResult = WebService.GetWebService.UploadFileALL(base64, names);
+                string status = DTcms.Common.JsonHelper.GetString(uploadResult, "status");
                 if (status == "1")
                 {
-                    string path = DTcms.Common.JsonHelper.GetString(ressss, "path");
-                    string name = DTcms.Common.JsonHelper.GetString(ressss, "name");
+                    string path = DTcms.Common.JsonHelper.GetString(uploadResult, "path");
+                    string name = DTcms.Common.JsonHelper.GetString(uploadResult, "name");
                     WebService.GetWebService.add_Backups(path, 2, name, UserInfo.Nsrmc, UserInfo.Nsrsbh);
                 }
                 return true;

@@ -561,8 +561,7 @@ namespace EVLALIO.GalviVan.Reg
 			RegistryKey rsg = LocalMachine.OpenSubKey(path);
 			if (rsg != null)
 			{
-				string uKeyKpPath = string.Empty;
-				uKeyKpPath = rsg.GetValue("InstallLocation").ToString();
+				string uKeyKpPath = rsg.GetValue("InstallLocation").ToString();
 				rsg.Close();
 				string execFileName = "UKeyKp.exe";
 
@@ -600,8 +599,7 @@ namespace EVLALIO.GalviVan.Reg
 			RegistryKey rsg = LocalMachine.OpenSubKey(path);
 			if (rsg != null)
 			{
-				var ofdPath = string.Empty;
-				ofdPath = rsg.GetValue("").ToString();
+				var ofdPath = rsg.GetValue("").ToString();
 				rsg.Close();
 
 				if (File.Exists(ofdPath))
