@@ -10,7 +10,7 @@ using NUnit.Framework;
 
 namespace Tests
 {
-    /// <summary>J12/J13: the invoicing database is backed up on close and restored from local or cloud backups.</summary>
+    /// <summary>The invoicing database is backed up on close and restored from local or cloud backups.</summary>
     public class BackupRestoreTests : AppTest
     {
         /// <summary>An installed invoicing program holding its database, registered for the 税控盘's tax number.</summary>

@@ -8,7 +8,7 @@ using NUnit.Framework;
 
 namespace Tests
 {
-    /// <summary>J11: the company centre, its invoice stock query and the contact update; the device passwords.</summary>
+    /// <summary>The company centre, its invoice stock query and the contact update; the device passwords.</summary>
     public class CompanyCentreTests : AppTest
     {
         static string Month(int offset)

@@ -5,7 +5,7 @@ using NUnit.Framework;
 
 namespace Tests
 {
-    /// <summary>J4-J7: notices, message centre, service articles, products and partner merchants.</summary>
+    /// <summary>Notices, message centre, service articles, products and partner merchants.</summary>
     public class ContentTests : AppTest
     {
         int ReadRecords()

@@ -6,7 +6,7 @@ using NUnit.Framework;
 
 namespace Tests
 {
-    /// <summary>J2/J3: the device loop reads a plugged-in tax device and clears the company when it is removed.</summary>
+    /// <summary>The device loop reads a plugged-in tax device and clears the company when it is removed.</summary>
     public class DeviceTests : AppTest
     {
         const string UkeyDevice = "pnp=Tax UKey USB Device\nukey.nsrsbh=91510321MA0000004A\nukey.nsrmc=荣县示例建材有限公司\nukey.sksbbh=537000000004\nukey.swjgmc=国家税务总局荣县税务局\nukey.kl=12344321\nukey.tries=5\n";

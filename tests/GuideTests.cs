@@ -5,7 +5,7 @@ using NUnit.Framework;
 
 namespace Tests
 {
-    /// <summary>J16: contact channels and guides in the side panel and the detail page.</summary>
+    /// <summary>Contact channels and guides in the side panel and the detail page.</summary>
     public class GuideTests : AppTest
     {
         [Test]

@@ -9,7 +9,7 @@ using NUnit.Framework;
 
 namespace Tests
 {
-    /// <summary>J14/J15: cloud invoicing with its contract checks, and the launchers of installed tools.</summary>
+    /// <summary>Cloud invoicing with its contract checks, and the launchers of installed tools.</summary>
     public class LaunchTests : AppTest
     {
         static List<InputTaxNoYunKaiPiao> TypeTaxNumber(string taxNo)

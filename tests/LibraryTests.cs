@@ -7,7 +7,7 @@ using NUnit.Framework;
 
 namespace Tests
 {
-    /// <summary>J17/J18: the FunctionDll library and the Chromium page control, as their callers use them.</summary>
+    /// <summary>The FunctionDll library and the Chromium page control, as their callers use them.</summary>
     public class LibraryTests
     {
         [TearDown]

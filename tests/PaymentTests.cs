@@ -7,7 +7,7 @@ using NUnit.Framework;
 
 namespace Tests
 {
-    /// <summary>J8/J9: online payment and manager payment, with the billing stand-in answering unpaid.</summary>
+    /// <summary>Online payment and manager payment, with the billing stand-in answering unpaid.</summary>
     public class PaymentTests : AppTest
     {
         DataRow LastOrder()

@@ -3,7 +3,7 @@ using NUnit.Framework;
 
 namespace Tests
 {
-    /// <summary>J1: the main window starts with the home page, version and side panel from the service.</summary>
+    /// <summary>The main window starts with the home page, version and side panel from the service.</summary>
     public class StartTests : AppTest
     {
         [Test]

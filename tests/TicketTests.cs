@@ -6,7 +6,7 @@ using NUnit.Framework;
 
 namespace Tests
 {
-    /// <summary>J10: my e-tickets, queried by the device's tax number and downloaded as PDFs.</summary>
+    /// <summary>My e-tickets, queried by the device's tax number and downloaded as PDFs.</summary>
     public class TicketTests : AppTest
     {
         [Test]
