@@ -871,7 +871,7 @@ namespace EVLALIO.GalviVan {
             this.btn_loginKpSystem.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.btn_loginKpSystem.TabIndex = 1;
             this.btn_loginKpSystem.TabStop = false;
-            this.btn_loginKpSystem.Click += new System.EventHandler(this.pictureBox9_Click);
+            this.btn_loginKpSystem.Click += new System.EventHandler(this.btn_loginKpSystem_Click);
             // 
             // btn_FocusKp
             // 
@@ -3158,7 +3158,7 @@ namespace EVLALIO.GalviVan {
             this.btn_Recovery.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.btn_Recovery.TabIndex = 42;
             this.btn_Recovery.TabStop = false;
-            this.btn_Recovery.Click += new System.EventHandler(this.pictureBox17_Click);
+            this.btn_Recovery.Click += new System.EventHandler(this.btn_Recovery_Click);
             // 
             // btn_QueryInvoice
             // 
@@ -3596,7 +3596,7 @@ namespace EVLALIO.GalviVan {
             this.pictureBox10.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.pictureBox10.TabIndex = 19;
             this.pictureBox10.TabStop = false;
-            this.pictureBox10.Click += new System.EventHandler(this.pictureBox14_Click);
+            this.pictureBox10.Click += new System.EventHandler(this.pictureBox10_Click);
             // 
             // label10
             // 
@@ -3631,7 +3631,7 @@ namespace EVLALIO.GalviVan {
             this.btn_BangWoBa.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.btn_BangWoBa.TabIndex = 17;
             this.btn_BangWoBa.TabStop = false;
-            this.btn_BangWoBa.Click += new System.EventHandler(this.pictureBox12_Click);
+            this.btn_BangWoBa.Click += new System.EventHandler(this.btn_BangWoBa_Click);
             // 
             // lbl_CompanyName
             // 

@@ -78,7 +78,7 @@ namespace EVLALIO.GalviVan
             MainTabControl.SelectedTab = CompanyCenter;
         }
 
-        private void pictureBox17_Click(object sender, EventArgs e)
+        private void btn_Recovery_Click(object sender, EventArgs e)
         {
             MainTabControl.SelectedTab = tabreduction;
         }
@@ -90,7 +90,7 @@ namespace EVLALIO.GalviVan
         #endregion
 
         #region 开票软件、帮助
-        private void pictureBox9_Click(object sender, EventArgs e)
+        private void btn_loginKpSystem_Click(object sender, EventArgs e)
         {
             GetRegeditInfo reg = new GetRegeditInfo();
             if (userInfo.DiskType == 1)
@@ -108,7 +108,7 @@ namespace EVLALIO.GalviVan
             new GetRegeditInfo().ReadOfdPath();
         }
 
-        private void pictureBox12_Click(object sender, EventArgs e)
+        private void btn_BangWoBa_Click(object sender, EventArgs e)
         {
             if (btn_qq.Tag != null && btn_qq.Tag.ToString() != "")
                 btn_qq_Click(btn_qq, e);
@@ -323,7 +323,7 @@ namespace EVLALIO.GalviVan
         #endregion
 
         #region 我的电票
-        private void pictureBox14_Click(object sender, EventArgs e)
+        private void pictureBox10_Click(object sender, EventArgs e)
         {
             MainTabControl.SelectedTab = my_ticket;
         }
